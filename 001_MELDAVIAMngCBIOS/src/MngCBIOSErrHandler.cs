@@ -1,0 +1,12 @@
+namespace MELDAVIA.MngCBIOS
+{
+	/// <summary>
+	/// Summary description for MngCBIOSErrHandler.
+	/// </summary>
+	public class MngCBIOSErrHandler
+	{
+		public MngCBIOSErrHandler()
+		{
+		}
+	}
+}

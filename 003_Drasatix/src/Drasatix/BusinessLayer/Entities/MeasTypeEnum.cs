@@ -1,0 +1,25 @@
+namespace Drasatix.BusinessLayer.Entities
+{
+    public enum MeasTypeEnum
+    {
+        mtUnknown = 0,
+
+        mtVegatesting = 1,
+        mtEnergyScreening = 2,
+        mtToothCheckup = 3,
+        mtMeridianStatus = 4,
+        mtSiCard = 6,
+        mtSrtDiagnosis = 7,
+        mtStimulationNormal = 9,
+        mtStimulationPulseCurrent = 10,
+        mtStimulationSETherapy = 11,
+
+        mtVEGACHECKmed = 20,
+        mtVEGACHECKsport = 21,
+        mtPrefit = 22,
+        mtVital = 23,
+
+        mtComment = 100
+    }
+
+}

@@ -1,0 +1,4 @@
+namespace Drasatix.BusinessLayer.Entities
+{
+    public enum deviceType { dtUnknown, dtVEGATEST = 2, dtVEGACHECKmed, dtVEGACHECKsport, dtPrefit};
+}

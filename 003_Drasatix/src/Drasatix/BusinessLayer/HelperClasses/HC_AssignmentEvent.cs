@@ -1,0 +1,4 @@
+namespace Drasatix.BusinessLayer.HelperClasses
+{
+    public delegate void AssignmentEvent(object sender, AssignmentArgs pArgs);
+}

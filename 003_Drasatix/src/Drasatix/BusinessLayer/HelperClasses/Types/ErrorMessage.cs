@@ -1,0 +1,4 @@
+namespace Drasatix.BusinessLayer.HelperClasses.Types
+{
+    public delegate void ErrorMessageEvent(object sender, ErrorMessage arg);
+}

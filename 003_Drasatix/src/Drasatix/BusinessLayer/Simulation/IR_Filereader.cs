@@ -1,0 +1,6 @@
+namespace Drasatix.BusinessLayer.Simulation
+{
+
+    public delegate void SimulatedMeasurementEvent(object sender, string sMeasTelegram);
+
+}

@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
+using System.Xml.Linq;
+
+using welbevex.net.HelperClasses;
+
+using Drasatix.BusinessLayer.Entities;
+using Drasatix.BusinessLayer.Exceptions;
+using Drasatix.BusinessLayer.HelperClasses;
+using Branevio.Dfm.Images;
+using Branevio.Dfm.Translation;
+using Drasatix.BusinessLayer.SessionManagement;
+using Drasatix.BusinessLayer.HelperClasses.Types;
+
+namespace welbevex.net.Charts
+{
+    partial class DFMAreaDiag : Frame, IBase
+    {
+        private static BitmapImage m_pTorsoImage = new BitmapImage();
+
+        #region Member
+
+        bool m_bIsFrontView = true;
+
+        double sWidth;
+        double sHeight;
+
+        public IDFM pDFM { get; set; }
+        public BitmapImage Picture 
+        {
+            get
+            {
+                return m_pTorsoImage;
+            }
+            set
+            {
+                m_pTorsoImage = value;
+            }
+        }
+
+        public event MeasCollectionEvent OnDeleteMeasurements;
+
+        #endregion
+
+        #region Dependency Properties
+
+        public static readonly DependencyProperty IsFrontViewProperty = DependencyProperty.Register("IsFrontView", typeof(bool), typeof(bool));
+
+        public bool IsFrontView
+        {
+            get { return (bool)GetValue(IsFrontViewProperty); }
+            set { SetValue(IsFrontViewProperty, value); }
+        }
+
+        public event CommentEvent OnUpdateComment;
+
+        #endregion
+
+        private struct Area
+        {
+            public string AreaName;
+            public Int16 Priority;
+            public float PositionX;
+            public float PositionY;
+            public PositionCalculator.TextAlignment Alignment;
+        }
+
+        List<Area> m_pAreas;
+
+        public DFMAreaDiag()
+        {
+            DataContext = this;
+
+            m_pAreas = new List<Area>();
+        }
+
+        bool init = false;
+
+        public void setAFlag(string sAFlag)
+        {
+            Picture = ImageConverter.ConvertByteToBitmapImage(Branevio.Dfm.Images.ImageManager.getTorso(m_bIsFrontView), false);
+            
+            m_pAreas.Clear();
+
+            List<AFlag> lFlags = DfmHelper.convertAFlagStringToAFlags(sAFlag);
+
+            foreach (AFlag flag in lFlags)
+            {
+                string sAreaName = DfmTranslator.getTranslation("A_FLAG_" + flag.Area.ToString());
+
+                if (sAreaName != string.Empty)
+                {
+                    Area area = new Area();
+
+                    if (flag.Indicator != string.Empty) sAreaName += " " + flag.Indicator;
+
+                    area.AreaName = sAreaName;
+                    area.Priority = flag.Priority;
+
+                    PositionCalculator.AreaPosition? position = PositionCalculator.getAreaPosition(flag.Area);
+
+                    if (position != null)
+                    {
+                        PositionCalculator.AreaPosition validPosition = (PositionCalculator.AreaPosition)position;
+                        if (validPosition.IsFrontView == m_bIsFrontView)
+                        {
+                            area.PositionX = validPosition.X;
+                            area.PositionY = validPosition.Y;
+                            area.Alignment = validPosition.Alignment;
+
+                            m_pAreas.Add(area);
+                        }
+                    }
+                }
+            }
+
+            init = true;
+        }
+
+        #region graphics drawing
+
+        protected override void OnRender(DrawingContext drawingContext)
+        {
+            base.OnRender(drawingContext);
+
+            m_bIsFrontView = IsFrontView;
+
+            if (pDFM != null)
+                setAFlag(pDFM.Diagnosis.AFlags);
+            else
+                setAFlag("");
+
+            Draw(drawingContext);
+        }
+
+        private void Draw(DrawingContext drawingContext)
+        {
+            double fCenterX = ActualWidth / 2;
+
+            double fStartY = ActualHeight / 12;
+            double fEndY = 0 * ActualHeight;
+
+            if (m_pTorsoImage != null)
+            {
+                // subtract head
+                double fImageHeightMinusHead = 465 - m_pTorsoImage.Height;
+
+                double fImageWidthMinusArm = 220 - m_pTorsoImage.Width;
+
+                // calculate new torso frame
+                double fNewTorsoHeight = ActualHeight - (ActualHeight / 6) - fImageHeightMinusHead;
+
+                double fTempWidth1 = m_pTorsoImage.Width * (fNewTorsoHeight / m_pTorsoImage.Height);            // calc new width for new height
+
+                double fNewTorsoWidth = ActualWidth - fImageWidthMinusArm - 60;
+
+                double fTempHeight1 = m_pTorsoImage.Height * (fNewTorsoWidth / m_pTorsoImage.Width);            // calc new height for new width
+
+                double fImageWidth = (fTempWidth1 < fNewTorsoWidth) ? fTempWidth1 : fNewTorsoWidth;              // take width of torso frame width instead of calculated width
+
+                double fImageHeight = (fNewTorsoHeight < fTempHeight1) ? fNewTorsoHeight : fTempHeight1;        // take height of torso frame height instead of calculated height
+
+                double fImageCenterX = (ActualWidth - fImageWidth) / 2;
+
+                double fImageCenterY = (ActualHeight - fImageHeight) / 2;
+                fStartY = fImageCenterY;
+                fEndY = ActualHeight - fImageCenterY;
+
+                if (fImageWidth > 0 && fImageHeight > 0)
+                {
+                    drawingContext.DrawImage(m_pTorsoImage, new Rect(new Point(fImageCenterX, fImageCenterY), new Size(fImageWidth, fImageHeight)));
+
+                    foreach (Area area in m_pAreas)
+                    {
+                        System.Drawing.Color col = StandardColors.getPriorityColor(area.Priority);
+
+                        Color c = System.Windows.Media.Color.FromArgb(col.A, col.R, col.G, col.B);
+
+                        Brush brush = new SolidColorBrush(c);
+
+                        double fY = fStartY + (fEndY - fStartY) * (((double)area.PositionY) / 100);
+
+                        FormattedText ft = new FormattedText(area.AreaName, CultureInfo.GetCultureInfo("en-us"), System.Windows.FlowDirection.LeftToRight, new Typeface("Arial"), 12, brush);
+
+                        double fX;
+
+                        switch (area.Alignment)
+                        {
+                            case PositionCalculator.TextAlignment.alLeft:
+                                fX = fCenterX + (fEndY - fStartY) * ((double)area.PositionX / 100);
+
+                                drawPriority(DfmHelper.calculatePriorityNumber(area.Priority), fX, fY, brush, drawingContext);
+                                drawingContext.DrawText(ft, new Point(fX + 14, fY));
+                                break;
+                            case PositionCalculator.TextAlignment.alRight:
+                                fX = fCenterX + (fEndY - fStartY) * ((double)area.PositionX / 100) - ft.Width;
+
+                                drawPriority(DfmHelper.calculatePriorityNumber(area.Priority), fX - 14, fY, brush, drawingContext);
+                                drawingContext.DrawText(ft, new Point(fX, fY));
+                                break;
+                            case PositionCalculator.TextAlignment.alCenter:
+                            default:
+                                fX = fCenterX + (fEndY - fStartY) * ((double)area.PositionX / 100) - (ft.Width / 2);
+
+                                drawPriority(DfmHelper.calculatePriorityNumber(area.Priority), fX - 7, fY, brush, drawingContext);
+                                drawingContext.DrawText(ft, new Point(fX + 7, fY));
+                                break;
+                        }
+                    }
+                }
+            }
+        }
+
+        private void drawPriority(string sPriority, double fX, double fY, Brush pBrush, DrawingContext drawingContext)
+        {
+            Pen pen = new Pen(pBrush, 1);
+
+            drawingContext.DrawEllipse(null, pen, new Point(fX, fY + 5), 10, 10);
+
+            FormattedText ft = new FormattedText(sPriority, CultureInfo.GetCultureInfo("en-us"), System.Windows.FlowDirection.LeftToRight, new Typeface("Arial"), 12, pBrush);
+
+            ft.SetFontWeight(FontWeights.Bold);
+            drawingContext.DrawText(ft, new Point(fX - ft.Width / 2, fY));
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Drasatix.BusinessLayer.Entities;
+using Drasatix.BusinessLayer.HelperClasses;
+
+namespace welbevex.net.Views
+{
+	public partial class UserControl_MessdatenListe : UserControl
+	{
+		public delegate void Button1_ClickedEventHandler(object sender, string header, IMeasurement measurement);
+
+		public List<Node> ListNode { get; set; }
+
+		private void CreateList()
+		{
+			ListNode = new List<Node>();
+
+			Node prevNode = null;
+
+			for (int i = 0; i < 5; i++)
+			{
+				Node n = new Node(i);
+				if (prevNode != null)
+					n.ParentName = prevNode.Name;
+
+				prevNode = n;
+
+				ListNode.Add(n);
+			}
+		}
+
+		public UserControl_MessdatenListe()
+		{
+			InitializeComponent();
+			CreateList();
+			DataContext = this;
+		}
+
+		public event Button1_ClickedEventHandler Button1_Clicked;
+
+		internal void addMeasData(IMeasCollection pCol, bool v)
+		{
+		}
+
+		private void TreeViewItem_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+		{
+			TItem btn = (TItem)sender;
+			if (btn.Header != null)
+				Button1_Clicked?.Invoke(this, btn.Header.ToString(), btn.pMeasurement);
+			else
+				Button1_Clicked?.Invoke(this, "Default", btn.pMeasurement);
+		}
+	}
+}
