@@ -7,6 +7,1894 @@ namespace Branevio.Dfm.Resources {
     /// </summary>
     internal partial class Resources {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        /// <summary>
+        ///   Gibt die zwischengespeicherte ResourceManager-Instanz zurück, die von dieser Klasse verwendet wird.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Branevio.Dfm.Resources.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_halsmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_01_halsmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_halsmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_01_halsmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_ot_halsmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_01_ot_halsmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_ot_halsmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_01_ot_halsmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_sy_halsmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_01_sy_halsmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_sy_halsmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_01_sy_halsmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_ut_halsmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_01_ut_halsmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _01_ut_halsmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_01_ut_halsmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_kapuzenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_02_kapuzenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_kapuzenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_02_kapuzenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_ot_kapuzenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_02_ot_kapuzenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_ot_kapuzenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_02_ot_kapuzenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_sy_kapuzenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_02_sy_kapuzenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_sy_kapuzenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_02_sy_kapuzenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_ut_kapuzenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_02_ut_kapuzenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _02_ut_kapuzenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_02_ut_kapuzenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _03_deltamuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_03_deltamuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _03_deltamuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_03_deltamuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _03_sy_deltamuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_03_sy_deltamuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _03_sy_deltamuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_03_sy_deltamuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _03_ut_deltamuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_03_ut_deltamuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _03_ut_deltamuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_03_ut_deltamuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _04_deltamuskel {
+            get {
+                object obj = ResourceManager.GetObject("_04_deltamuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _04_sy_deltamuskel {
+            get {
+                object obj = ResourceManager.GetObject("_04_sy_deltamuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _04_ut_deltamuskel {
+            get {
+                object obj = ResourceManager.GetObject("_04_ut_deltamuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _05_rabenschnabel_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_05_rabenschnabel_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _05_sy_rabenschnabel_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_05_sy_rabenschnabel_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _05_ut_rabenschnabel_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_05_ut_rabenschnabel_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _06_brustmuskel_sb {
+            get {
+                object obj = ResourceManager.GetObject("_06_brustmuskel_sb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _06_ot_brustmuskel_sb {
+            get {
+                object obj = ResourceManager.GetObject("_06_ot_brustmuskel_sb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _06_sy_brustmuskel_sb {
+            get {
+                object obj = ResourceManager.GetObject("_06_sy_brustmuskel_sb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _06_ut_brustmuskel_sb {
+            get {
+                object obj = ResourceManager.GetObject("_06_ut_brustmuskel_sb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _07_brustmuskel_bb {
+            get {
+                object obj = ResourceManager.GetObject("_07_brustmuskel_bb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _07_sy_brustmuskel_bb {
+            get {
+                object obj = ResourceManager.GetObject("_07_sy_brustmuskel_bb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _07_ut_brustmuskel_bb {
+            get {
+                object obj = ResourceManager.GetObject("_07_ut_brustmuskel_bb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _08_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_08_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _08_ot_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_08_ot_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _08_sy_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_08_sy_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _08_ut_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_08_ut_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _09_sy_vorderer_saegemuskel {
+            get {
+                object obj = ResourceManager.GetObject("_09_sy_vorderer_saegemuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _09_ut_vorderer_saegemuskel {
+            get {
+                object obj = ResourceManager.GetObject("_09_ut_vorderer_saegemuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _09_vorderer_saegemuskel {
+            get {
+                object obj = ResourceManager.GetObject("_09_vorderer_saegemuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _10_sy_zwerchfell {
+            get {
+                object obj = ResourceManager.GetObject("_10_sy_zwerchfell", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _10_ut_zwerchfell {
+            get {
+                object obj = ResourceManager.GetObject("_10_ut_zwerchfell", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _10_zwerchfell {
+            get {
+                object obj = ResourceManager.GetObject("_10_zwerchfell", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _11_bauchmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_11_bauchmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _11_bauchmuskel_weiss {
+            get {
+                object obj = ResourceManager.GetObject("_11_bauchmuskel_weiss", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _11_ot_bauchmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_11_ot_bauchmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _11_sy_bauchmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_11_sy_bauchmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _12_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_12_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _12_ot_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_12_ot_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _12_sy_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_12_sy_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _12_ut_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_12_ut_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _13_darmbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_13_darmbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _13_ot_darmbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_13_ot_darmbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _13_sy_darmbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_13_sy_darmbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _13_ut_darmbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_13_ut_darmbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _14_grosser_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_14_grosser_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _14_ot_grosser_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_14_ot_grosser_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _14_sy_grosser_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_14_sy_grosser_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _14_ut_grosser_lendenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_14_ut_grosser_lendenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_oberarmspeichenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_15_oberarmspeichenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_oberarmspeichermuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_15_oberarmspeichermuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_ot_oberarmspeichenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_15_ot_oberarmspeichenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_ot_oberarmspeichenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_15_ot_oberarmspeichenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_sy_oberarmspeichenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_15_sy_oberarmspeichenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_sy_oberarmspeichenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_15_sy_oberarmspeichenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_ut_oberarmspeichenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_15_ut_oberarmspeichenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _15_ut_oberarmspeichenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_15_ut_oberarmspeichenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _16_gegenuebersteller_des_daumens {
+            get {
+                object obj = ResourceManager.GetObject("_16_gegenuebersteller_des_daumens", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _16_ot_gegenuebersteller_des_daumens {
+            get {
+                object obj = ResourceManager.GetObject("_16_ot_gegenuebersteller_des_daumens", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _16_sy_gegenuebersteller_des_daumens {
+            get {
+                object obj = ResourceManager.GetObject("_16_sy_gegenuebersteller_des_daumens", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _16_ut_gegenuebersteller_des_daumens {
+            get {
+                object obj = ResourceManager.GetObject("_16_ut_gegenuebersteller_des_daumens", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _17_ot_spanner_oberschenkel {
+            get {
+                object obj = ResourceManager.GetObject("_17_ot_spanner_oberschenkel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _17_spanner_oberschenkel {
+            get {
+                object obj = ResourceManager.GetObject("_17_spanner_oberschenkel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _17_sy_spanner_oberschenkel {
+            get {
+                object obj = ResourceManager.GetObject("_17_sy_spanner_oberschenkel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _17_ut_spanner_oberschenkel {
+            get {
+                object obj = ResourceManager.GetObject("_17_ut_spanner_oberschenkel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _18_oberschenkel {
+            get {
+                object obj = ResourceManager.GetObject("_18_oberschenkel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _18_ot_oberschenkel {
+            get {
+                object obj = ResourceManager.GetObject("_18_ot_oberschenkel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _18_sy_oberschenkel {
+            get {
+                object obj = ResourceManager.GetObject("_18_sy_oberschenkel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _19_ot_schneidermuskel {
+            get {
+                object obj = ResourceManager.GetObject("_19_ot_schneidermuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _19_schneidermuskel {
+            get {
+                object obj = ResourceManager.GetObject("_19_schneidermuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _19_sy_schneidermuskel {
+            get {
+                object obj = ResourceManager.GetObject("_19_sy_schneidermuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _19_ut_schneidermuskel {
+            get {
+                object obj = ResourceManager.GetObject("_19_ut_schneidermuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _20_anzieher_des_beins {
+            get {
+                object obj = ResourceManager.GetObject("_20_anzieher_des_beins", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _20_ot_anzieher_des_beins {
+            get {
+                object obj = ResourceManager.GetObject("_20_ot_anzieher_des_beins", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _20_sy_anzieher_des_beins {
+            get {
+                object obj = ResourceManager.GetObject("_20_sy_anzieher_des_beins", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _20_ut_anzieher_des_beins {
+            get {
+                object obj = ResourceManager.GetObject("_20_ut_anzieher_des_beins", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_ot_schlanker_muskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_21_ot_schlanker_muskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_ot_schlanker_muskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_21_ot_schlanker_muskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_ot_schlanker_muskel_vorne_2 {
+            get {
+                object obj = ResourceManager.GetObject("_21_ot_schlanker_muskel_vorne_2", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_schlanker_muskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_21_schlanker_muskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_schlanker_muskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_21_schlanker_muskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_schlanker_muskel_vorne_2 {
+            get {
+                object obj = ResourceManager.GetObject("_21_schlanker_muskel_vorne_2", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_sy_schlanker_muskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_21_sy_schlanker_muskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_sy_schlanker_muskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_21_sy_schlanker_muskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_sy_schlanker_muskel_vorne_2 {
+            get {
+                object obj = ResourceManager.GetObject("_21_sy_schlanker_muskel_vorne_2", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_ut_schlanker_muskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_21_ut_schlanker_muskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_ut_schlanker_muskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_21_ut_schlanker_muskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _21_ut_schlanker_muskel_vorne_2 {
+            get {
+                object obj = ResourceManager.GetObject("_21_ut_schlanker_muskel_vorne_2", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _22_ot_wadenbeinmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_22_ot_wadenbeinmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _22_ot_wadenbeinmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_22_ot_wadenbeinmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _22_sy_wadenbeinmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_22_sy_wadenbeinmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _22_sy_wadenbeinmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_22_sy_wadenbeinmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _22_wadenbeinmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_22_wadenbeinmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _22_wadenbeinmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_22_wadenbeinmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _23_ot_vorderer_schienbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_23_ot_vorderer_schienbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _23_sy_vorderer_schienbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_23_sy_vorderer_schienbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _23_vorderer_schienbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_23_vorderer_schienbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_ot_wadenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_24_ot_wadenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_ot_wadenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_24_ot_wadenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_sy_wadenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_24_sy_wadenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_sy_wadenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_24_sy_wadenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_ut_wadenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_24_ut_wadenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_ut_wadenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_24_ut_wadenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_wadenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_24_wadenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _24_wadenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_24_wadenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_ot_schollenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_25_ot_schollenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_ot_schollenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_25_ot_schollenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_schollenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_25_schollenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_schollenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_25_schollenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_sy_schollenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_25_sy_schollenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_sy_schollenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_25_sy_schollenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_ut_schollenmuskel_hinten {
+            get {
+                object obj = ResourceManager.GetObject("_25_ut_schollenmuskel_hinten", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _25_ut_schollenmuskel_vorne {
+            get {
+                object obj = ResourceManager.GetObject("_25_ut_schollenmuskel_vorne", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _27_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_27_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _27_kapuzenmuskel_weiss {
+            get {
+                object obj = ResourceManager.GetObject("_27_kapuzenmuskel_weiss", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _27_ot_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_27_ot_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _27_sy_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_27_sy_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _27_ut_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_27_ut_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _28_obergraetenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_28_obergraetenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _28_sy_obergraetenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_28_sy_obergraetenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _29_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_29_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _29_kapuzenmuskel_weiss {
+            get {
+                object obj = ResourceManager.GetObject("_29_kapuzenmuskel_weiss", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _29_ot_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_29_ot_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _29_sy_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_29_sy_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _29_ut_kapuzenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_29_ut_kapuzenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _30_ot_unterschulterblattmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_30_ot_unterschulterblattmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _30_sy_unterschulterblattmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_30_sy_unterschulterblattmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _30_unterschulterblattmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_30_unterschulterblattmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _31_kleiner_runder_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_31_kleiner_runder_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _31_ot_kleiner_runder_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_31_ot_kleiner_runder_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _31_sy_kleiner_runder_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_31_sy_kleiner_runder_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _31_ut_kleiner_runder_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_31_ut_kleiner_runder_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _32_grosser_runder_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_32_grosser_runder_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _32_sy_grosser_runder_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_32_sy_grosser_runder_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _33_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_33_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _33_ot_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_33_ot_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _33_sy_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_33_sy_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _33_ut_oberarmmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_33_ut_oberarmmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _34_ot_rueckenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_34_ot_rueckenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _34_rueckenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_34_rueckenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _34_sy_rueckenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_34_sy_rueckenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _34_ut_rueckenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_34_ut_rueckenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _35_ot_rueckenstrecker {
+            get {
+                object obj = ResourceManager.GetObject("_35_ot_rueckenstrecker", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _35_rueckenstrecker {
+            get {
+                object obj = ResourceManager.GetObject("_35_rueckenstrecker", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _35_sy_rueckenstrecker {
+            get {
+                object obj = ResourceManager.GetObject("_35_sy_rueckenstrecker", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _36_ot_rautenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_36_ot_rautenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _36_rautenmuskel_gelb {
+            get {
+                object obj = ResourceManager.GetObject("_36_rautenmuskel_gelb", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _36_rautenmuskel_weiss {
+            get {
+                object obj = ResourceManager.GetObject("_36_rautenmuskel_weiss", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _36_sy_rautenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_36_sy_rautenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _36_ut_rautenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_36_ut_rautenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _38_birnenfoermiger_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_38_birnenfoermiger_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _38_ot_birnenfoermiger_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_38_ot_birnenfoermiger_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _38_sy_birnenfoermiger_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_38_sy_birnenfoermiger_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _38_ut_birnenfoermiger_muskel {
+            get {
+                object obj = ResourceManager.GetObject("_38_ut_birnenfoermiger_muskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _39_gesaessmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_39_gesaessmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _39_ot_gesaessmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_39_ot_gesaessmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _39_sy_gesaessmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_39_sy_gesaessmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _39_ut_gesaessmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_39_ut_gesaessmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _40_ot_zweikoepfiger_oberschenkelmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_40_ot_zweikoepfiger_oberschenkelmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _40_sy_zweikoepfiger_oberschenkelmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_40_sy_zweikoepfiger_oberschenkelmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _40_ut_zweikoepfiger_oberschenkelmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_40_ut_zweikoepfiger_oberschenkelmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _40_zweikoepfiger_oberschenkelmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_40_zweikoepfiger_oberschenkelmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _41_kniekehlenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_41_kniekehlenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _41_sy_kniekehlenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_41_sy_kniekehlenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _41_ut_kniekehlenmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_41_ut_kniekehlenmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _42_hinterer_schienbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_42_hinterer_schienbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _42_ot_hinterer_schienbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_42_ot_hinterer_schienbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] _42_sy_hinterer_schienbeinmuskel {
+            get {
+                object obj = ResourceManager.GetObject("_42_sy_hinterer_schienbeinmuskel", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] derivation_1 {
+            get {
+                object obj = ResourceManager.GetObject("derivation_1", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] derivation_2 {
+            get {
+                object obj = ResourceManager.GetObject("derivation_2", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] derivation_3 {
+            get {
+                object obj = ResourceManager.GetObject("derivation_3", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] derivation_4 {
+            get {
+                object obj = ResourceManager.GetObject("derivation_4", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] derivation_5 {
+            get {
+                object obj = ResourceManager.GetObject("derivation_5", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] derivation_6 {
+            get {
+                object obj = ResourceManager.GetObject("derivation_6", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Byte[].
+        /// </summary>
+        internal static byte[] derivation_7 {
+            get {
+                object obj = ResourceManager.GetObject("derivation_7", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
         internal static string RMG_FLAG_1 {
             get {
                 return ResourceManager.GetString("RMG_FLAG_1", resourceCulture);
