@@ -14,10 +14,6 @@ namespace MELDAVIA.MngCBIOS
 		private const UInt32 SUCCESS = 0;
 		private const UInt32 NO_BOX = 36; // MNG_CBIOS_ERR_BOX_NOT_FOUND
 
-		private Core()
-		{
-		}
-
 		//==============================================================================
 		// Driver
 		//==============================================================================
