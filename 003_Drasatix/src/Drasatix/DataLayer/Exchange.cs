@@ -7,7 +7,7 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Net;
 using Drasatix.Database;
-using Drasatix.Database.ClientsDataSetTableAdapters;
+using ClientsDataSetTableAdapters = Drasatix.Database.ClientsDataSetTableAdapters;
 
 namespace Drasatix.DataLayer
 {

@@ -3,6 +3,7 @@ namespace Drasatix.BusinessLayer.Entities
     public enum MeasTypeEnum
     {
         mtUnknown = 0,
+        mtNone = mtUnknown,
 
         mtVegatesting = 1,
         mtEnergyScreening = 2,
@@ -18,6 +19,7 @@ namespace Drasatix.BusinessLayer.Entities
         mtVEGACHECKsport = 21,
         mtPrefit = 22,
         mtVital = 23,
+        DFM = 24,   // Gruppe der DFM-Messungen (VEGACHECK, Prefit)
 
         mtComment = 100
     }

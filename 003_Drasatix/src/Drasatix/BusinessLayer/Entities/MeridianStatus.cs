@@ -242,9 +242,9 @@ namespace Drasatix.BusinessLayer.Entities
             get { return MeasTypeEnum.mtMeridianStatus; }
         }
 
-        public welbevex.net.Device.deviceType Device
+        public deviceType Device
         {
-            get { return welbevex.net.Device.deviceType.dtVEGATEST; }
+            get { return deviceType.dtVEGATEST; }
         }
 
         public long SessionID

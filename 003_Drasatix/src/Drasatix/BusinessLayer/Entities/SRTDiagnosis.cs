@@ -72,9 +72,9 @@ namespace Drasatix.BusinessLayer.Entities
             get { return MeasTypeEnum.mtSrtDiagnosis; }
         }
 
-        public welbevex.net.Device.deviceType Device
+        public deviceType Device
         {
-            get { return welbevex.net.Device.deviceType.dtVEGATEST; }
+            get { return deviceType.dtVEGATEST; }
         }
 
         public long SessionID

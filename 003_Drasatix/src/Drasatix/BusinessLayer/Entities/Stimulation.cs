@@ -82,9 +82,9 @@ namespace Drasatix.BusinessLayer.Entities
             get { return m_pSubtype; }
         }
 
-        public welbevex.net.Device.deviceType Device
+        public deviceType Device
         {
-            get { return welbevex.net.Device.deviceType.dtVEGATEST; }
+            get { return deviceType.dtVEGATEST; }
         }
 
         public long SessionID

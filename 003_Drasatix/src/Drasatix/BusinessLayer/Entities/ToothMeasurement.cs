@@ -1,5 +1,4 @@
 using System;
-using welbevex.net.Device;
 
 namespace Drasatix.BusinessLayer.Entities
 {

@@ -1,15 +1,7 @@
 using System.IO.Ports;
-using Drasatix.DataLayer.Core;
 
 namespace Drasatix.BusinessLayer.SessionManagement
 {
-    enum SerialPortStatus
-    {
-        ok,
-        timeout,
-        malfunction
-    }
-
     class SerialPortErrorArgs
     {
         private SerialPortStatus m_pPortStatus;

@@ -127,7 +127,7 @@ namespace Drasatix.BusinessLayer.SessionManagement
                     AddMeasurements(parsedTelegram.MeasurementList[0].MeasurementType, parsedTelegram.DeviceID,
                         parsedTelegram.MeasurementList, m_parserOptions.ActualSession);
                 }
-                if (OnNewTelegram != null && parsedTelegram.TelegramType != TelegramType.ttNONE
+                if (OnNewTelegram != null && parsedTelegram.TelegramType != TelegramType.ttReset
                     && parsedTelegram.TelegramType != TelegramType.ttSOFTWAREVERSION)
                 {
                     TelegramArgs eventArgs = new TelegramArgs();
@@ -438,7 +438,7 @@ namespace Drasatix.BusinessLayer.SessionManagement
                 oExchange.WriteToDeviceLog(DateTime.Now.ToString() + "::" + telegram);
                 
                 string answer;
-                if (errorType == TelegramParser.errorTypeEnum.etNONE && errorTelegram != TelegramParser.errorTypeEnum.etNONE)
+                if (errorType == TelegramParser.errorTypeEnum.etOk && errorTelegram != TelegramParser.errorTypeEnum.etOk)
                 {
                     answer = TelegramParser.GenerateAnswerString(errorTelegram);
                 }
@@ -463,7 +463,7 @@ namespace Drasatix.BusinessLayer.SessionManagement
                     AddMeasurements(parsedTelegram.MeasurementList[0].MeasurementType, parsedTelegram.DeviceID,
                         parsedTelegram.MeasurementList, m_parserOptions.ActualSession);
                 }
-                if (OnNewTelegram != null && parsedTelegram.TelegramType != TelegramType.ttNONE
+                if (OnNewTelegram != null && parsedTelegram.TelegramType != TelegramType.ttReset
                     && parsedTelegram.TelegramType != TelegramType.ttSOFTWAREVERSION)
                 {
                     TelegramArgs eventArgs = new TelegramArgs();

@@ -6,7 +6,6 @@ namespace Drasatix.DataLayer.DataAdapter
     using Npgsql;
     using NpgsqlTypes;
     using Drasatix.BusinessLayer.Entities;
-    using Drasatix.BusinessLayer.Entities.Tooth;
     using Drasatix.Database.Abstractions;
 
     internal partial class MeasurementDataAdapterNpgSql : DataAdapterNpgSql, IMeasurementDataAdapter
@@ -369,7 +368,7 @@ namespace Drasatix.DataLayer.DataAdapter
                         if (dr10.HasRows)
                         {
                             dr10.Read();
-                            return GetSrtDiagnosisFromDataReader(dr10);
+                            return getSRTDiagnosisFromDataReader(dr10);
                         }
                         break;
                 }

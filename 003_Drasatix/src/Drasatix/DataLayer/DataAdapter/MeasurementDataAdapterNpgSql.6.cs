@@ -11,8 +11,6 @@ namespace Drasatix.DataLayer.DataAdapter
 {
     internal partial class MeasurementDataAdapterNpgSql : DataAdapterNpgSql, IMeasurementDataAdapter
     {
-        private ISessionDataAdapter m_sessionDataAdapter;
-
         public List<IMeasurement> GetMeasurements(MeasTypeEnum pMeasType, BusinessLayer.Entities.ISession pSession)
         {
             try

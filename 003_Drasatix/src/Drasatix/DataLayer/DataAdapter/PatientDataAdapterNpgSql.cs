@@ -91,7 +91,7 @@ namespace Drasatix.DataLayer.DataAdapter
 
 
 
-            NpgsqlCommand getAllPatientsWithSameBirthday = new NpgsqlCommand("SELECT * FROM \"tblClient\" WHERE date_part('year',\"DayOfBirth\") = date_part('year', :dob) AND date_part('month',\"DayOfBirth\") = date_part('month', :dob) AND date_part('day',\"DayOfBirth\") = date_part('day', :dob) AND \"FirstName\" LIKE :Firstname AND \"Surname\" LIKE :Surname AND \"ZIP\" LIKE :ZIP AND \"Residence\" LIKE :Residence ORDER BY \"Surname\",\"FirstName\", \"DayOfBirth\" ", Connection);
+            NpgsqlCommand getAllPatientsWithSameBirthday = new NpgsqlCommand("SELECT * FROM \"tblClient\" WHERE date_part('year',\"DayOfBirth\") = date_part('year', :dob) AND date_part('month',\"DayOfBirth\") = date_part('month', :dob) AND date_part('day',\"DayOfBirth\") = date_part('day', :dob) AND \"FirstName\" LIKE :Firstname AND \"Surname\" LIKE :Surname AND COALESCE(\"ZIP\", '') LIKE :ZIP AND COALESCE(\"Residence\", '') LIKE :Residence ORDER BY \"Surname\",\"FirstName\", \"DayOfBirth\" ", Connection);
             getAllPatientsWithSameBirthday.Parameters.Add("dob", NpgsqlTypes.NpgsqlDbType.Date);
             getAllPatientsWithSameBirthday.Parameters.Add(new NpgsqlParameter("Firstname", NpgsqlTypes.NpgsqlDbType.Varchar));
             getAllPatientsWithSameBirthday.Parameters.Add(new NpgsqlParameter("Surname", NpgsqlTypes.NpgsqlDbType.Varchar));
@@ -101,7 +101,7 @@ namespace Drasatix.DataLayer.DataAdapter
             getAllPatientsWithSameBirthday.Prepare();
             Commands.Add("GetAllPatientsWithSameBirthday", getAllPatientsWithSameBirthday);
 
-            NpgsqlCommand getAllPatientsLike = new NpgsqlCommand("SELECT * FROM \"tblClient\" WHERE \"FirstName\" LIKE :Firstname AND \"Surname\" LIKE :Surname AND \"ZIP\" LIKE :ZIP AND \"Residence\" LIKE :Residence ORDER BY \"Surname\",\"FirstName\", \"DayOfBirth\"", Connection);
+            NpgsqlCommand getAllPatientsLike = new NpgsqlCommand("SELECT * FROM \"tblClient\" WHERE \"FirstName\" LIKE :Firstname AND \"Surname\" LIKE :Surname AND COALESCE(\"ZIP\", '') LIKE :ZIP AND COALESCE(\"Residence\", '') LIKE :Residence ORDER BY \"Surname\",\"FirstName\", \"DayOfBirth\"", Connection);
             getAllPatientsLike.Parameters.Add(new NpgsqlParameter("Firstname", NpgsqlTypes.NpgsqlDbType.Varchar));
             getAllPatientsLike.Parameters.Add(new NpgsqlParameter("Surname", NpgsqlTypes.NpgsqlDbType.Varchar));
             getAllPatientsLike.Parameters.Add(new NpgsqlParameter("ZIP", NpgsqlTypes.NpgsqlDbType.Varchar));
@@ -383,10 +383,14 @@ namespace Drasatix.DataLayer.DataAdapter
                     if (!dr.HasRows)
                         return resultList;
 
+                    List<IPatient> readPatients = new List<IPatient>();
                     while (dr.Read())
-                    {
+                        readPatients.Add(GetPatientFromDataReader(dr));
+                    dr.Close();
 
-                        IPatient foundPatient = GetPatientFromDataReader(dr);
+                    foreach (IPatient foundPatientRead in readPatients)
+                    {
+                        IPatient foundPatient = foundPatientRead;
 
                         if (!string.IsNullOrEmpty(sComment))
                         {

@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using System.Data.Common;
 
 using welbevex.net.Properties;
 
@@ -9,7 +9,7 @@ namespace Drasatix.DataLayer.DataAdapter
     {
         static bool m_bShowsErrorMessage = false;
 
-        public static void showExceptionInfo(SqlException pException)
+        public static void showExceptionInfo(DbException pException)
         {
             if (m_bShowsErrorMessage)
                 return;

@@ -349,9 +349,12 @@ namespace Drasatix.DataLayer.DataAdapter
                 selectComment.Parameters[0].Value = pCommentImpl.SessionID;
                 selectComment.Parameters[1].Value = pTypeID;
 
+                OpenConnection();
                 NpgsqlDataReader pDataReader = selectComment.ExecuteReader();
+                bool bHasRows = pDataReader.HasRows;
+                pDataReader.Close();
 
-                if (!pDataReader.HasRows)
+                if (!bHasRows)
                 {
                     //Insert
 
@@ -375,6 +378,7 @@ namespace Drasatix.DataLayer.DataAdapter
                     ExecNonQuery(updateComment);
                 }
             }
+            CloseConnection();
         }
 
         private static long ConvertCommentTypeToLong(commentType pCommentType)

@@ -2090,5 +2090,41 @@ namespace welbevex.net.Properties {
                 return ResourceManager.GetString("txt_remedytolerance", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Es wurden keine Geräte gefunden. Bitte prüfen Sie die Verbindung zu den Geräten und starten Sie die Suche erneut..
+        /// </summary>
+        public static string txt_ScanWizard_NoDevices {
+            get {
+                return ResourceManager.GetString("txt_ScanWizard_NoDevices", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Bitte warten, die Schnittstellen werden nach Geräten durchsucht ....
+        /// </summary>
+        public static string txt_ScanWizard_Wait {
+            get {
+                return ResourceManager.GetString("txt_ScanWizard_Wait", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Segment - Impulsstrom - Provokation.
+        /// </summary>
+        public static string txt_segment_impulsstrom_provokation {
+            get {
+                return ResourceManager.GetString("txt_segment_impulsstrom_provokation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to SI-CARD Therapie.
+        /// </summary>
+        public static string txt_SI_CARD_therapy {
+            get {
+                return ResourceManager.GetString("txt_SI_CARD_therapy", resourceCulture);
+            }
+        }
     }
 }
