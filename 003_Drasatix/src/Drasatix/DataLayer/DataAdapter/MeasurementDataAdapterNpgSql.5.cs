@@ -346,7 +346,10 @@ namespace Drasatix.DataLayer.DataAdapter
                         if (dr6.HasRows)
                         {
                             dr6.Read();
-                            return GetSiCardFromDataReader(dr6);
+                            ISICard siCard = GetSiCardFromDataReader(dr6);
+                            dr6.Close();
+                            AddSiCardAmpullasFromDatabase(siCard);
+                            return siCard;
                         }
                         break;
                     case MeasTypeEnum.mtStimulationNormal:
