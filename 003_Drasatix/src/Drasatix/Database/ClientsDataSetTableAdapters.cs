@@ -19,14 +19,6 @@ namespace Drasatix.Database.ClientsDataSetTableAdapters
             InitializeCommands();
         }
 
-        protected void AddCommand(string sName, string sQuery, params string[] sParameters)
-        {
-            NpgsqlCommand pCommand = new NpgsqlCommand(sQuery, Connection);
-            foreach (string sParameter in sParameters)
-                pCommand.Parameters.Add(new NpgsqlParameter { ParameterName = sParameter });
-            Commands.Add(sName, pCommand);
-        }
-
         protected DataTable GetData(string sName, params object[] pValues)
         {
             DataTable pTable = new DataTable();

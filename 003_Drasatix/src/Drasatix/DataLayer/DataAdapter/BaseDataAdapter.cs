@@ -59,14 +59,6 @@ namespace Drasatix.DataLayer.DataAdapter
             AddCommand("getPatient", "SELECT * FROM \"tblClient\" WHERE \"ClientID\" = :ClientID", "ClientID");
         }
 
-        private void AddCommand(string sName, string sQuery, params string[] sParameters)
-        {
-            NpgsqlCommand pCommand = new NpgsqlCommand(sQuery, Connection);
-            foreach (string sParameter in sParameters)
-                pCommand.Parameters.Add(new NpgsqlParameter { ParameterName = sParameter });
-            Commands.Add(sName, pCommand);
-        }
-
         // INSERT in die Tabelle sTable, gibt die neue ID aus sIDColumn zurück
         private void AddInsertCommand(string sTable, string sIDColumn, params string[] sColumns)
         {

@@ -41,6 +41,15 @@ namespace Drasatix.DataLayer.DataAdapter
 
 		protected abstract void InitializeCommands();
 
+		// legt einen Befehl mit den benannten Parametern an (ohne Typ: Npgsql nimmt ihn aus dem Wert)
+		protected void AddCommand(string sName, string sQuery, params string[] sParameters)
+		{
+			NpgsqlCommand pCommand = new NpgsqlCommand(sQuery, Connection);
+			foreach (string sParameter in sParameters)
+				pCommand.Parameters.Add(new NpgsqlParameter { ParameterName = sParameter });
+			Commands.Add(sName, pCommand);
+		}
+
 		protected void OpenConnection()
 		{
 			if (m_pConnection.State == ConnectionState.Closed)
