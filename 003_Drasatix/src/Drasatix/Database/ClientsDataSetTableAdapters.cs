@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Npgsql;
 using Drasatix.DataLayer.DataAdapter;
 
 namespace Drasatix.Database.ClientsDataSetTableAdapters
@@ -24,18 +23,7 @@ namespace Drasatix.Database.ClientsDataSetTableAdapters
             DataTable pTable = new DataTable();
             foreach (string sColumn in m_sByteColumns)
                 pTable.Columns.Add(sColumn, typeof(byte));
-            try
-            {
-                NpgsqlCommand pCommand = Commands[sName];
-                for (int i = 0; i < pValues.Length; i++)
-                    AddParamOrNull(pCommand, i, pValues[i]);
-                new NpgsqlDataAdapter(pCommand).Fill(pTable);
-            }
-            catch (NpgsqlException myException)
-            {
-                ShowError(myException);
-            }
-            return pTable;
+            return FillTable(pTable, sName, pValues);
         }
     }
 

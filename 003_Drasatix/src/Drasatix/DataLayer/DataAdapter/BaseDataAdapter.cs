@@ -66,19 +66,14 @@ namespace Drasatix.DataLayer.DataAdapter
                 + String.Join(", :", sColumns) + ") RETURNING \"" + sIDColumn + "\"", sColumns);
         }
 
-        private void SetParameters(NpgsqlCommand pCommand, object[] pValues)
-        {
-            for (int i = 0; i < pValues.Length; i++)
-                AddParamOrNull(pCommand, i, pValues[i]);
-        }
-
         private object InsertRow(string sTable, params object[] pValues)
         {
             try
             {
                 OpenConnection();
                 NpgsqlCommand pCommand = Commands[sTable];
-                SetParameters(pCommand, pValues);
+                for (int i = 0; i < pValues.Length; i++)
+                    AddParamOrNull(pCommand, i, pValues[i]);
                 return Convert.ToDecimal(pCommand.ExecuteScalar());
             }
             catch (NpgsqlException myException)
@@ -90,22 +85,6 @@ namespace Drasatix.DataLayer.DataAdapter
                 CloseConnection();
             }
             return null;
-        }
-
-        private DataTable GetTable(string sName, params object[] pValues)
-        {
-            DataTable pTable = new DataTable();
-            try
-            {
-                NpgsqlCommand pCommand = Commands[sName];
-                SetParameters(pCommand, pValues);
-                new NpgsqlDataAdapter(pCommand).Fill(pTable);
-            }
-            catch (NpgsqlException myException)
-            {
-                ShowError(myException);
-            }
-            return pTable;
         }
 
         public bool ExecQuery(String command)
@@ -250,21 +229,21 @@ namespace Drasatix.DataLayer.DataAdapter
         #region + SP_DrasaTix_GetSessions
         public object GetSessions(long? ClientID, DateTime MeasDay)
         {
-            return GetTable("getSessions", ClientID, MeasDay);
+            return FillTable(new DataTable(), "getSessions", ClientID, MeasDay);
         }
         #endregion
 
         #region + SP_DrasaTix_GetPatientID
         public object GetPatientID(string PatientID, string Surname, string FirstName, string Street)
         {
-            return GetTable("getPatientID", PatientID, Surname, FirstName, Street);
+            return FillTable(new DataTable(), "getPatientID", PatientID, Surname, FirstName, Street);
         }
         #endregion
 
         #region + SP_DrasaTix_GetPatient
         public object GetPatient(Int64 ClientID)
         {
-            return GetTable("getPatient", ClientID);
+            return FillTable(new DataTable(), "getPatient", ClientID);
         }
         #endregion
 

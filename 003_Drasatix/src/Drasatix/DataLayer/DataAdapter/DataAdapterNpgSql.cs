@@ -84,6 +84,23 @@ namespace Drasatix.DataLayer.DataAdapter
 			}
 		}
 
+		// fuellt pTable mit dem Ergebnis des Befehls sName (Parameter in ihrer Reihenfolge)
+		protected DataTable FillTable(DataTable pTable, string sName, params object[] pValues)
+		{
+			try
+			{
+				NpgsqlCommand pCommand = Commands[sName];
+				for (int i = 0; i < pValues.Length; i++)
+					AddParamOrNull(pCommand, i, pValues[i]);
+				new NpgsqlDataAdapter(pCommand).Fill(pTable);
+			}
+			catch (NpgsqlException myException)
+			{
+				ShowError(myException);
+			}
+			return pTable;
+		}
+
 		protected void ShowError(NpgsqlException pException)
 		{
 			SQLServerExceptionHandler.showExceptionInfo(pException);
