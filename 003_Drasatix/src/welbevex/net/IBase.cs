@@ -1,9 +1,7 @@
 using System;
-using System.Resources;
 using Drasatix.BusinessLayer.Entities;
 using Drasatix.BusinessLayer.HelperClasses;
 using Drasatix.BusinessLayer.HelperClasses.Types;
-using Drasatix.BusinessLayer.MeasureDataManagement;
 using Drasatix.BusinessLayer.SessionManagement;
 
 namespace welbevex.net

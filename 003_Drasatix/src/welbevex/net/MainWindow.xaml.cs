@@ -1,5 +1,4 @@
 using DevExpress.Xpf.Bars;
-using DevExpress.Xpf.Charts.Native;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Docking;
 using System;
@@ -12,19 +11,12 @@ using Drasatix.BusinessLayer.HelperClasses;
 using Drasatix.BusinessLayer.HelperClasses.Types;
 using Drasatix.BusinessLayer.SessionManagement;
 using Drasatix.BusinessLayer.Simulation;
-using Drasatix.BusinessLayer.DFM;
-using Drasatix.BusinessLayer.Prefit;
-using Drasatix.BusinessLayer.BloodPressure;
 using welbevex.net.BusinessLayer.SessionManagements;
 using welbevex.net.Properties;
 using welbevex.net.Views;
-using System.Reflection;
 using Drasatix.DataLayer;
 using Drasatix.DataLayer.DataAdapter;
-using Drasatix.DataLayer.Entities;
-using Drasatix.DataLayer.WebServices;
 using VCConfigs=Drasatix.BusinessLayer.Entities;
-using System.Windows.Controls;
 
 namespace welbevex.net {
 	/// <summary>
@@ -62,6 +54,7 @@ namespace welbevex.net {
 		private Queue<IMeasCollection>		m_pIncommingMeasCollections;
 
 		private bool						m_isPrintVersion;
+		private bool						m_bIsDemoVersion = false;
 		
 		private VCConfigs.LookAndFeel		m_lookAndFeel;
 
@@ -106,7 +99,7 @@ namespace welbevex.net {
 			RegistryReader reader = new RegistryReader();
 			reader.ReadRegistry();
 			if(SerialTester.GetTarifTyp(reader.SerialNumber )== 3) {
-				
+				m_bIsDemoVersion = true;	// TARIF 3: Software-Miete Sport Demo
 			}
 
 			// -------------------------------------
@@ -174,12 +167,14 @@ namespace welbevex.net {
 				m_pUnassignedTreeView.OnDelete 			+= m_pUMDManager.delete;
 				m_pUnassignedTreeView.OnOpenMeasurements 	+= m_pUMDManager.openMeasurements;
 				m_pUnassignedTreeView.OnEditComment    	+= m_pCommentManager.editComment;
+				m_pUnassignedTreeView.OnOpenAssignmentWindow += delegate { biMessdatenZuordnen_ItemClick(this, null); };
 				
 			// Zugeordnete Messdaten (des geladenen Patienten). Gesicherte Messdaten
 			m_pPatientTreeView = new TreeViewManager(ref uGesichert, false, m_pCommentManager, m_isPrintVersion);
 				m_pPatientTreeView.OnDelete 			 += m_pMDManager.delete;
 				m_pPatientTreeView.OnOpenMeasurements 	 += m_pMDManager.openMeasurements;
 				m_pPatientTreeView.OnEditComment         += m_pCommentManager.editComment;
+				m_pPatientTreeView.OnCancelAssignment    += m_pUMDManager.cancelAssignment;
 
 				biCheckMedicalSimulation.ItemClick += BiCheckMedicalSimulation_ItemClick;
 
@@ -353,6 +348,8 @@ namespace welbevex.net {
 
 					case deviceType.dtVEGATEST:
 							UserControl_VEGATEST vTest = new UserControl_VEGATEST(pCol.Session, pComment, m_isPrintVersion);
+								if (pCol.Session.IsUnassigned)	vTest.OnUpdateMeasurements += m_pUMDManager.updateMeasurements;
+								else							vTest.OnUpdateMeasurements += m_pMDManager.updateMeasurements;
 								ibase = vTest;
 								break;
 					case deviceType.dtVEGACHECKmed:
@@ -381,6 +378,111 @@ namespace welbevex.net {
 						lp.Content       = ibase;
 					dGroup.Add(lp);
 				}
+			}
+		}
+
+		/// <summary>
+		/// Liefert die offenen Gerätefenster der Sitzung (alle, wenn pSession null ist)
+		/// </summary>
+		private List<LayoutPanel> getDeviceWindows(ISession pSession) {
+			var lPanels = new List<LayoutPanel>();
+			foreach (object item in dGroup.Items) {
+				LayoutPanel lp = item as LayoutPanel;
+				if (lp != null && lp.Content is IBase) {
+					if (pSession == null || ((IBase)lp.Content).Session.SessionID == pSession.SessionID) lPanels.Add(lp);
+				}
+			}
+			return lPanels;
+		}
+		
+		/// <summary>
+		/// Lädt beide Bäume neu
+		/// </summary>
+		private void refreshTrees() {
+			m_pUnassignedTreeView.setMeasData(m_pUMDManager.getAllMeasurements());
+			m_pPatientTreeView.setMeasData(m_pMDManager.GetTreeDataCollections());
+		}
+		
+		/// <summary>
+		/// Ausgelöst durch "Kommentar bearbeiten" im Baum. Öffnet den Kommentar der Sitzung
+		/// </summary>
+		private void openComment(object sender, CommentArgs pArgs) {
+			var dlg = new DXDialog("Kommentar", DevExpress.Xpf.Core.DialogButtons.OkCancel, true);
+			var ucComment = new UserControl_Comment();
+			ucComment.Comment = pArgs.Comment;
+			dlg.Content = ucComment;
+			dlg.Width = 650;
+			dlg.Height = 400;
+			dlg.Title = "Kommentar";
+			dlg.ShowDialog();
+			if (dlg.DialogResult.Value) {
+				pArgs.Comment = ucComment.Comment;
+				m_pCommentManager.updateComment(this, pArgs);
+			}
+		}
+		
+		/// <summary>
+		/// Kommentar wurde gespeichert: offene Fenster der Sitzung zeigen ihn
+		/// </summary>
+		private void commentHasUpdated(object sender, CommentArgs pArgs) {
+			foreach (LayoutPanel lp in getDeviceWindows(pArgs.Session)) {
+				((IBase)lp.Content).setComment(pArgs.Comment);
+			}
+		}
+		
+		/// <summary>
+		/// Messungen wurden gelöscht. pCol enthält die verbliebenen Messungen des Gerätes an dem Tag
+		/// </summary>
+		private void MeasurementsDeleted(object sender, DeviceMeasCollection pCol) {
+			if (pCol.Session != null) {
+				foreach (LayoutPanel lp in getDeviceWindows(pCol.Session)) {
+					IBase ibase = (IBase)lp.Content;
+					if (ibase.FormDeviceType != pCol.Device) continue;
+					if (pCol.MeasCollections.Count > 0)	ibase.setMeasData(pCol);
+					else								dGroup.Items.Remove(lp);
+				}
+			}
+			refreshTrees();
+		}
+		
+		/// <summary>
+		/// Sitzung wird gelöscht (ausgelöst vor dem Löschen): Fenster schließen, Bäume danach neu laden
+		/// </summary>
+		private void SessionDeleted(object sender, IMeasurementInfoArg pArgs) {
+			foreach (LayoutPanel lp in getDeviceWindows(pArgs.Session)) {
+				dGroup.Items.Remove(lp);
+			}
+			this.Dispatcher.BeginInvoke(new MethodInvoker(refreshTrees));
+		}
+		
+		/// <summary>
+		/// Zuordnung wurde aufgehoben: die Fenster des Gerätes schließen, Messungen stehen wieder in den ungesicherten
+		/// </summary>
+		private void AssignmentCanceled(object sender, IMeasurementInfoArg pArgs) {
+			DeviceInfoArg devArg = (DeviceInfoArg)pArgs;
+			foreach (LayoutPanel lp in getDeviceWindows(devArg.Session)) {
+				if (((IBase)lp.Content).FormDeviceType == devArg.DeviceType) dGroup.Items.Remove(lp);
+			}
+			refreshTrees();
+		}
+		
+		/// <summary>
+		/// Messungen wurden geändert: die anderen Fenster des Gerätes in der Sitzung neu laden
+		/// </summary>
+		private void updateDeviceWindows(object sender, IMeasCollection pCol) {
+			AbstractMeasDataManager pManager = pCol.Session.IsUnassigned ? (AbstractMeasDataManager)m_pUMDManager : m_pMDManager;
+			DeviceMeasCollection pDevCol = pManager.getMeasurements(pCol.Device, pCol.Session.MeasDate.Value);
+			foreach (LayoutPanel lp in getDeviceWindows(pCol.Session)) {
+				if (lp.Content != sender && ((IBase)lp.Content).FormDeviceType == pCol.Device) ((IBase)lp.Content).setMeasData(pDevCol);
+			}
+		}
+		
+		/// <summary>
+		/// Schließt die Fenster der zugeordneten Messungen (Patient gewechselt oder entfernt)
+		/// </summary>
+		private void removeAssignedMeasurements() {
+			foreach (LayoutPanel lp in getDeviceWindows(null)) {
+				if (!((IBase)lp.Content).IsUnassigned) dGroup.Items.Remove(lp);
 			}
 		}
 
@@ -479,6 +581,7 @@ namespace welbevex.net {
 		}
 		
 		protected override void OnClosed(EventArgs e) {
+			m_pUMDManager.shutdownProgramm(m_bIsDemoVersion);
 			base.OnClosed(e);
 			Application.Current.Shutdown();
 		}

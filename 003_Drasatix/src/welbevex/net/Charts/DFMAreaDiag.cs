@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using System.Xml.Linq;
 
 using welbevex.net.HelperClasses;
 
 using Drasatix.BusinessLayer.Entities;
-using Drasatix.BusinessLayer.Exceptions;
 using Drasatix.BusinessLayer.HelperClasses;
 using Branevio.Dfm.Images;
 using Branevio.Dfm.Translation;
@@ -59,6 +56,88 @@ namespace welbevex.net.Charts
         }
 
         public event CommentEvent OnUpdateComment;
+
+        #endregion
+
+        #region IBase
+
+        private ISession m_pSession;
+        private deviceType m_pDevice;
+        private IComment m_pComment;
+        private List<IDFM> m_pDFMs = new List<IDFM>();
+
+        public deviceType FormDeviceType
+        {
+            get { return m_pDevice; }
+        }
+
+        public bool IsUnassigned
+        {
+            get { return m_pSession.IsUnassigned; }
+        }
+
+        public ISession Session
+        {
+            get { return m_pSession; }
+        }
+
+        // Zeigt die neueste der hinzugefügten DFM-Messungen
+        public void addMeasData(DeviceMeasCollection pCol)
+        {
+            m_pSession = pCol.Session;
+            m_pDevice = pCol.Device;
+            foreach (IMeasCollection col in pCol.MeasCollections)
+            {
+                foreach (IMeasurement meas in col.Measurements)
+                {
+                    m_pDFMs.Add((IDFM)meas);
+                    pDFM = (IDFM)meas;
+                }
+            }
+            InvalidateVisual();
+        }
+
+        public void setMeasData(DeviceMeasCollection pCol)
+        {
+            m_pDFMs.Clear();
+            pDFM = null;
+            addMeasData(pCol);
+        }
+
+        public void focusMeasurement(MeasTypeEnum pMeasType, long iMeasurementID)
+        {
+            foreach (IDFM dfm in m_pDFMs)
+            {
+                if (dfm.MeasurementType == pMeasType && dfm.DFM_ID == iMeasurementID)
+                {
+                    pDFM = dfm;
+                    InvalidateVisual();
+                    break;
+                }
+            }
+        }
+
+        public string getTitle()
+        {
+            if (pDFM == null) return "DFM";
+            return string.Format("DFM: {0},{1}", pDFM.Surname, pDFM.FirstName);
+        }
+
+        public void updateComment()
+        {
+            if (OnUpdateComment != null)
+            {
+                CommentArgs args = new CommentArgs();
+                args.Comment = m_pComment;
+                args.Session = m_pSession;
+                OnUpdateComment(this, args);
+            }
+        }
+
+        public void setComment(IComment pComment)
+        {
+            m_pComment = pComment;
+        }
 
         #endregion
 
@@ -192,19 +271,19 @@ namespace welbevex.net.Charts
 
                         switch (area.Alignment)
                         {
-                            case PositionCalculator.TextAlignment.alLeft:
+                            case PositionCalculator.TextAlignment.taLeft:
                                 fX = fCenterX + (fEndY - fStartY) * ((double)area.PositionX / 100);
 
                                 drawPriority(DfmHelper.calculatePriorityNumber(area.Priority), fX, fY, brush, drawingContext);
                                 drawingContext.DrawText(ft, new Point(fX + 14, fY));
                                 break;
-                            case PositionCalculator.TextAlignment.alRight:
+                            case PositionCalculator.TextAlignment.taRight:
                                 fX = fCenterX + (fEndY - fStartY) * ((double)area.PositionX / 100) - ft.Width;
 
                                 drawPriority(DfmHelper.calculatePriorityNumber(area.Priority), fX - 14, fY, brush, drawingContext);
                                 drawingContext.DrawText(ft, new Point(fX, fY));
                                 break;
-                            case PositionCalculator.TextAlignment.alCenter:
+                            case PositionCalculator.TextAlignment.taCenter:
                             default:
                                 fX = fCenterX + (fEndY - fStartY) * ((double)area.PositionX / 100) - (ft.Width / 2);
 

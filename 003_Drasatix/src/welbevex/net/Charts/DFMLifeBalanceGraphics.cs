@@ -1,9 +1,7 @@
 using System.Globalization;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Media;
 
-using welbevex.net.Properties;
 
 using Drasatix.BusinessLayer.Entities;
 

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Drawing.Drawing2D;
-using System.Windows.Media.Animation;
 using DevExpress.Xpf.Gauges;
 
 namespace welbevex.net.Views

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using Drasatix.BusinessLayer.Entities;
-using Drasatix.BusinessLayer.HelperClasses;
 using Drasatix.BusinessLayer.HelperClasses.Types;
 using Drasatix.DataLayer.DataAdapter;
 
@@ -47,6 +46,12 @@ namespace welbevex.net.Views
 		public event PatientEvent OnCreatePatient;
 		public event PatientEvent PatientSelected;
 		int i = 9000;
+
+		// Das Datenmodell steht als Ressource im XAML
+		private PatientsViewModel DataModel
+		{
+			get { return (PatientsViewModel)Resources["DataModel"]; }
+		}
 
 		public UserControl_ClientOverview()
 		{

@@ -1,5 +1,3 @@
-using DevExpress.Xpf.Charts;
-using DevExpress.Xpf.Grid;
 using System;
 using System.Windows.Controls;
 using Drasatix.BusinessLayer.Entities;

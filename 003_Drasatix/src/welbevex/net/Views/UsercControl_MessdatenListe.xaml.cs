@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Drasatix.BusinessLayer.Entities;
@@ -10,6 +9,7 @@ namespace welbevex.net.Views
 	public partial class UserControl_MessdatenListe : UserControl
 	{
 		public delegate void Button1_ClickedEventHandler(object sender, string header, IMeasurement measurement);
+		public delegate void MeasData_AddedEventHandler(object sender, IMeasCollection pCol, bool bExpand);
 
 		public List<Node> ListNode { get; set; }
 
@@ -39,9 +39,13 @@ namespace welbevex.net.Views
 		}
 
 		public event Button1_ClickedEventHandler Button1_Clicked;
+		public event MeasData_AddedEventHandler MeasData_Added;
 
+		// Neue Messdaten an den Baum geben (der TreeViewManager ordnet sie ein)
 		internal void addMeasData(IMeasCollection pCol, bool v)
 		{
+			if (MeasData_Added != null)
+				MeasData_Added(this, pCol, v);
 		}
 
 		private void TreeViewItem_MouseDoubleClick(object sender, MouseButtonEventArgs e)

@@ -2,15 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using System.Windows.Controls;
 
 using DevExpress.Xpf.Core;
 
 using Drasatix.BusinessLayer.HelperClasses;
 using Drasatix.BusinessLayer.Entities;
-using Drasatix.BusinessLayer.BusinessManager;
 using Drasatix.DataLayer.DataAdapter;
-using Drasatix.Database;
 
 namespace welbevex.net.Views
 {

@@ -2,7 +2,6 @@ namespace welbevex.net.Views
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel;
     using System.Collections.Specialized;
     using System.Data;
     using System.Text;
@@ -10,27 +9,13 @@ namespace welbevex.net.Views
     using System.Threading;
 
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Documents;
-    using System.Windows.Media.Animation;
 
     using Drasatix.BusinessLayer.Entities;
-    using Drasatix.BusinessLayer.DataManagement;
     using Drasatix.BusinessLayer.MeasureDataManagement;
     using Drasatix.BusinessLayer.HelperClasses.Types;
-    using Drasatix.BusinessLayer.DataFormManagement;
     using Drasatix.DataLayer.DataAdapter;  
     
-    using welbevex.net;
-    using welbevex.net.ViewModels;
-    using System.ComponentModel.Design;
-    using System.Windows.Controls.Primitives;
-    using DevExpress.Xpf.Navigation;
-    using DevExpress.Xpf.Controls;
-    using System.Drawing.Design;
     using System.Windows.Threading;
-    using DevExpress.Xpf.Utils;
-    using DevExpress.Xpf.Grid;
 
 
     /// <summary>
@@ -166,7 +151,10 @@ namespace welbevex.net.Views
 
         private void wizardPageSearchDevices_Initialized(object sender, EventArgs e)
         {
-
+            // Suche noch nicht gestartet
+            this.m_pScanningStatus = ScanningStatus.ssScanNotStarted;
+            this.progressBarSearchDevices.Value = 0;
+            this.labelProgress.Text = string.Empty;
         }
 
         #region [private method]

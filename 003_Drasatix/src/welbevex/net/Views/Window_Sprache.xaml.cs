@@ -1,5 +1,3 @@
-using DevExpress.Utils;
-using System.Windows;
 using System.Windows.Controls;
 
 

@@ -6,20 +6,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 
-using welbevex.net.Charts;
-using welbevex.net.Commands;
-using welbevex.net.ReportPrinter;
 using welbevex.net.Views;
-using welbevex.net.XmlReportPrinter;
-using welbevex.net.Properties;
 
 using Drasatix.BusinessLayer.Entities;
-using Drasatix.BusinessLayer.Cryptography;
 using Drasatix.BusinessLayer.HelperClasses;
-using Drasatix.BusinessLayer.Extensions;
-using Drasatix.BusinessLayer.Database;
-using Drasatix.BusinessLayer.Exceptions;
-using Branevio.Dfm.ReportPrinter;
 using Drasatix.BusinessLayer.SessionManagement;
 
 namespace welbevex.net.BusinessLayer.SessionManagements
@@ -53,13 +43,95 @@ namespace welbevex.net.BusinessLayer.SessionManagements
             m_bisPrintVersion = bIsPrintVersion;
 			
 			m_pTreeView.Button1_Clicked += new UserControl_MessdatenListe.Button1_ClickedEventHandler(TreeView_DoubleClick);
+			m_pTreeView.MeasData_Added += new UserControl_MessdatenListe.MeasData_AddedEventHandler(TreeView_MeasDataAdded);
+			createContextMenu();
         }
 
 		void TreeView_DoubleClick(object sender, string header, IMeasurement measurement)
         {
 			if(measurement.MeasurementType != MeasTypeEnum.DFM && measurement.SessionID > 0)
 			{
+				// Messungen des Gerätes in der Sitzung der Messung öffnen
+				foreach (SessionTreeNode sessionNode in m_pTreeView.tView.Items)
+				{
+					if (sessionNode.Session.SessionID == measurement.SessionID && OnOpenMeasurements != null)
+					{
+						OnOpenMeasurements(this, new DeviceInfoArg(new SessionInfoArg(sessionNode.Session), measurement.Device));
+						break;
+					}
+				}
 			}
+		}
+
+		// Neue Messdaten in den Baum einfügen
+		void TreeView_MeasDataAdded(object sender, IMeasCollection pCol, bool bExpand)
+		{
+			SessionTreeNode sNode = getSessionNode(pCol.Session);
+			insertMeasNode(pCol, sNode);
+			if (bExpand) sNode.IsExpanded = true;
+		}
+
+		private void createContextMenu()
+		{
+			ContextMenu pMenu = new ContextMenu();
+			addMenuItem(pMenu, "Löschen", Menu_Delete);
+			addMenuItem(pMenu, "Kommentar bearbeiten", Menu_EditComment);
+			if (m_bIsUnassignedTree)	addMenuItem(pMenu, "Messdaten zuordnen", Menu_OpenAssignmentWindow);
+			else						addMenuItem(pMenu, "Zuordnung aufheben", Menu_CancelAssignment);
+			m_pTreeView.tView.ContextMenu = pMenu;
+		}
+
+		private static void addMenuItem(ContextMenu pMenu, string sHeader, RoutedEventHandler pHandler)
+		{
+			MenuItem pItem = new MenuItem();
+			pItem.Header = sHeader;
+			pItem.Click += pHandler;
+			pMenu.Items.Add(pItem);
+		}
+
+		// Sitzung, Gerät oder Messung des gewählten Knotens
+		private IMeasurementInfoArg getSelectedNodeArg()
+		{
+			DataTreeNode pNode = m_pTreeView.tView.SelectedItem as DataTreeNode;
+			ISession pSession = getSessionFromSubNode(pNode);
+			if (pSession == null) return null;
+
+			SessionInfoArg pSessionArg = new SessionInfoArg(pSession);
+			if (pNode.NodeType == nodeType.ntSessionNode) return pSessionArg;
+
+			DeviceTreeNode pDeviceNode = (pNode.NodeType == nodeType.ntDeviceNode) ? (DeviceTreeNode)pNode : (DeviceTreeNode)pNode.Parent;
+			DeviceInfoArg pDeviceArg = new DeviceInfoArg(pSessionArg, pDeviceNode.Device);
+			MeasurementTreeNode pMeasNode = pNode as MeasurementTreeNode;
+			if (pMeasNode != null && pMeasNode.MeasType != MeasTypeEnum.DFM && pMeasNode.MeasurementID > 0)
+			{
+				pDeviceArg.InitialMeasurementType = pMeasNode.MeasType;
+				pDeviceArg.InitialMeasurementID = pMeasNode.MeasurementID;
+			}
+			return pDeviceArg;
+		}
+
+		private void Menu_Delete(object sender, RoutedEventArgs e)
+		{
+			IMeasurementInfoArg pArg = getSelectedNodeArg();
+			if (pArg != null && OnDelete != null) OnDelete(this, pArg);
+		}
+
+		private void Menu_EditComment(object sender, RoutedEventArgs e)
+		{
+			IMeasurementInfoArg pArg = getSelectedNodeArg();
+			if (pArg != null && OnEditComment != null) OnEditComment(this, pArg);
+		}
+
+		// Zuordnung aufheben geht je Gerät oder Messung
+		private void Menu_CancelAssignment(object sender, RoutedEventArgs e)
+		{
+			DeviceInfoArg pArg = getSelectedNodeArg() as DeviceInfoArg;
+			if (pArg != null && OnCancelAssignment != null) OnCancelAssignment(this, pArg);
+		}
+
+		private void Menu_OpenAssignmentWindow(object sender, RoutedEventArgs e)
+		{
+			if (OnOpenAssignmentWindow != null) OnOpenAssignmentWindow(this, EventArgs.Empty);
 		}
 
         internal void setMeasData(List<IMeasCollection> list)
