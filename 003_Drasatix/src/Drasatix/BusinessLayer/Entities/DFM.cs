@@ -164,7 +164,7 @@ namespace Drasatix.BusinessLayer.Entities
 
         public Ebenen Ebenen
         {
-            get { return m_Ebene; }
+            get { return m_Ebene ?? (IsComplete ? m_Ebene : null); }
             set { m_Ebene = value; }
         }
 
@@ -691,15 +691,15 @@ namespace Drasatix.BusinessLayer.Entities
                     if (aaFlags[i] < 3)
                         faktor += aaFlags[i];
                     else
-                        faktor = 2;
+                        faktor += 2;
                     if (pfFlags[i] < 3)
                         blutFaktor += pfFlags[i];
                     else
-                        blutFaktor = 2;
+                        blutFaktor += 2;
                     if (rfFlags[i] < 3)
                         lymphFaktor += rfFlags[i];
                     else
-                        lymphFaktor = 2;
+                        lymphFaktor += 2;
                 }
                 faktor = (faktor / max) * 100;
                 blutFaktor = (blutFaktor / max) * 100;

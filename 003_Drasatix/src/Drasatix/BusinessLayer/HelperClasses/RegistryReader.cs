@@ -404,7 +404,7 @@ namespace Drasatix.BusinessLayer.HelperClasses
         /// </summary>
         internal void WriteRegFile()
         {
-            WriteRegFile(xmlPath);
+            WriteRegFile("registry.dat");
         }
         /// <summary>
         /// Importiert, falls vorhanden, die im registries-directory
@@ -432,7 +432,7 @@ namespace Drasatix.BusinessLayer.HelperClasses
                     while ((strLine = SR.ReadLine()) != null)
                     {
                         string[] strItems = strLine.Split(delimit);
-                        WriteRegistry(strItems[1], strItems[2]);
+                        WriteRegistry(strItems[0], strItems[1]);
                     }
                     SR.Close();
                     System.IO.File.Delete(strDateiname);
@@ -466,7 +466,7 @@ namespace Drasatix.BusinessLayer.HelperClasses
                     return settingsDefaultValue.UILanguage;
                 }
                 
-                string[] installDateTime = m_installationTime.Split(new char[] { '-', '/', ':' });
+                string[] installDateTime = (m_installationTime + ":00").Split(new char[] { '-', '/', ':' }); // M-d-yyyy/HH:mm ohne Sekunden
                 DateTime? dtTimeofInstall = null;
                 if (installDateTime.Length == 6)
                 {

@@ -757,6 +757,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                                     telegram.DeviceID = deviceType.dtVEGACHECKsport;
                                     break;
                             }
+                            parserOptions.DFM = null;
                         }
                         else
                         {

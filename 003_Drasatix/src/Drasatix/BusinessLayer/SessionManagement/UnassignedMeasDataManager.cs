@@ -104,7 +104,7 @@ namespace Drasatix.BusinessLayer.SessionManagement
             internal void ParseTelegram(string telegram)
             {
                 if (!m_isParserInitialized) InitializeParserOptions();
-                if (Convert.ToDateTime(m_parserOptions.ActualSession.MeasDate).Day != DateTime.Now.Day)
+                if (Convert.ToDateTime(m_parserOptions.ActualSession.MeasDate).Date != DateTime.Now.Date)
                 {
                     m_isParserInitialized = false;
                     InitializeParserOptions();
@@ -405,7 +405,7 @@ namespace Drasatix.BusinessLayer.SessionManagement
             private void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs args)
             {
                 if (!m_isParserInitialized) InitializeParserOptions();
-                if (Convert.ToDateTime(m_parserOptions.ActualSession.MeasDate).Day != DateTime.Now.Day)
+                if (Convert.ToDateTime(m_parserOptions.ActualSession.MeasDate).Date != DateTime.Now.Date)
                 {
                     m_isParserInitialized = false;
                     InitializeParserOptions();
@@ -437,11 +437,16 @@ namespace Drasatix.BusinessLayer.SessionManagement
                 Exchange oExchange = new Exchange();
                 oExchange.WriteToDeviceLog(DateTime.Now.ToString() + "::" + telegram);
                 
+                ParsedTelegram parsedTelegram;
+                string strTelegram = decodedTelegram.ToString();
+                TelegramParser.errorTypeEnum errorEval = TelegramParser.EvaluateMeasurement(ref strTelegram, ref m_parserOptions, out parsedTelegram);
+
                 string answer;
                 if (errorType == TelegramParser.errorTypeEnum.etOk && errorTelegram != TelegramParser.errorTypeEnum.etOk)
                 {
                     answer = TelegramParser.GenerateAnswerString(errorTelegram);
                 }
+                else if (errorType == TelegramParser.errorTypeEnum.etOk) answer = TelegramParser.GenerateAnswerString(errorEval);
                 else answer = TelegramParser.GenerateAnswerString(errorType);
                 
                 if (telegramType != TelegramType.ttReset && telegramType != TelegramType.ttIdle && 
@@ -450,10 +455,6 @@ namespace Drasatix.BusinessLayer.SessionManagement
                     m_serialPort.WriteLine(answer);
                     if (answer == TelegramParser.GenerateAnswerString(TelegramParser.errorTypeEnum.etRepeat)) return;
                 }
-
-                ParsedTelegram parsedTelegram;
-                string strTelegram = decodedTelegram.ToString();
-                TelegramParser.EvaluateMeasurement(ref strTelegram, ref m_parserOptions, out parsedTelegram);
 
                 if ((parsedTelegram.TelegramType == TelegramType.ttMESSUNG ||
                     parsedTelegram.TelegramType == TelegramType.ttMESSEND) && parsedTelegram.MeasurementList.Count > 0)
