@@ -112,6 +112,9 @@ namespace Drasatix.Tests
             m_pUMD.openAllPorts();
 
             Assert.Equal("{ PRUEFSUMME }", Send(1, Frame("IDX=1 MESSUNG=1 \"Vegatest\" AMPULLE=\"Lu\" EP=12 BI=3 PR=40 YY=40", 1)));
+            Assert.Empty(m_pNewData);
+            Assert.Equal("{ OK }", Send(1, Frame("IDX=1 MESSUNG=1 \"Vegatest\" AMPULLE=\"Lu\" EP=12 BI=3 PR=40 YY=40")));
+            Assert.Single(m_pNewData);
             Assert.Equal("{ FORMAT }", Send(1, Frame("IDX=2 MESSUNG=1 \"Vegatest\" AMPULLE=\"Lu\" EP=x")));
             Assert.Equal(TelegramParser.GenerateAnswerString(TelegramParser.errorTypeEnum.etVersion), Send(1, Frame("IDX=3 SOFTWAREVERSION")) + "\n");
         }

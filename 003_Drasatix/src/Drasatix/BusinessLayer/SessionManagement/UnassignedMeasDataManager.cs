@@ -437,9 +437,10 @@ namespace Drasatix.BusinessLayer.SessionManagement
                 Exchange oExchange = new Exchange();
                 oExchange.WriteToDeviceLog(DateTime.Now.ToString() + "::" + telegram);
                 
-                ParsedTelegram parsedTelegram;
+                ParsedTelegram parsedTelegram = new ParsedTelegram();  // falsche Pruefsumme: nicht auswerten, das Geraet sendet erneut
                 string strTelegram = decodedTelegram.ToString();
-                TelegramParser.errorTypeEnum errorEval = TelegramParser.EvaluateMeasurement(ref strTelegram, ref m_parserOptions, out parsedTelegram);
+                TelegramParser.errorTypeEnum errorEval = errorType != TelegramParser.errorTypeEnum.etOk ? errorType
+                    : TelegramParser.EvaluateMeasurement(ref strTelegram, ref m_parserOptions, out parsedTelegram);
 
                 string answer;
                 if (errorType == TelegramParser.errorTypeEnum.etOk && errorTelegram != TelegramParser.errorTypeEnum.etOk)
