@@ -95,14 +95,21 @@ namespace Drasatix.Tests
             IMeasCollection pCol = Assert.Single(m_pNewData);
             Assert.Equal((deviceType.dtVEGATEST, MeasTypeEnum.mtVegatesting, DateTime.Today), (pCol.Device, pCol.MeasurementType, pCol.Session.MeasDate.Value.Date));
             Assert.Equal((TelegramType.ttMESSUNG, deviceType.dtVEGATEST), (m_pTelegrams[0].TelegramType, m_pTelegrams[0].DeviceID));
-            IVegatesting pStored = (IVegatesting)m_pUMD.getMeasurements(MeasTypeEnum.mtVegatesting, DateTime.Now).Measurements
-                .Single(p => ((IVegatesting)p).VegatestingID == ((IVegatesting)pCol.Measurements[0]).VegatestingID);
-            Assert.Equal(("Lu", "20% Yin"), (pStored.Ampulla, pStored.YinYang));
+            Func<int, IVegatesting> stored = i => (IVegatesting)m_pUMD.getMeasurements(MeasTypeEnum.mtVegatesting, DateTime.Now).Measurements
+                .Single(p => ((IVegatesting)p).VegatestingID == ((IVegatesting)m_pNewData[i].Measurements[0]).VegatestingID);
+            Assert.Equal(("Lu", "20% Yin"), (stored(0).Ampulla, stored(0).YinYang));
+
+            // bis der Systemtimer des MainWindow resetVegatestingTime() ruft, gehoert jeder Rahmen zur selben Messung
+            Send(1, Frame("IDX=2 MESSUNG=1 \"Vegatest\" AMPULLE=\"Le\" EP=10 BI=2 PR=30 YY=50"));
+            Assert.Equal(stored(0).MeasDateTime, stored(1).MeasDateTime);
+            m_pUMD.resetVegatestingTime();
+            Send(1, Frame("IDX=3 MESSUNG=1 \"Vegatest\" AMPULLE=\"Ni\" EP=10 BI=2 PR=30 YY=50"));
+            Assert.NotEqual(stored(0).MeasDateTime, stored(2).MeasDateTime);
 
             // Sitzung vom selben Monatstag eines anderen Jahres: die naechste Messung gehoert in die heutige
             pCol.Session.MeasDate = DateTime.Now.AddYears(-1);
-            Send(1, Frame("IDX=2 MESSUNG=1 \"Vegatest\" AMPULLE=\"He\" EP=10 BI=2 PR=30 YY=50"));
-            Assert.Equal(DateTime.Today, m_pNewData[1].Session.MeasDate.Value.Date);
+            Send(1, Frame("IDX=4 MESSUNG=1 \"Vegatest\" AMPULLE=\"He\" EP=10 BI=2 PR=30 YY=50"));
+            Assert.Equal(DateTime.Today, m_pNewData[3].Session.MeasDate.Value.Date);
         }
 
         [Fact]

@@ -111,6 +111,7 @@ namespace welbevex.net {
 
 			timerSystem = new DispatcherTimer();
 			timerSystem.Interval = new TimeSpan(0, 0, 0, 0, 500);
+			timerSystem.Tick += timerSystem_Tick;
 			timerSystem.Start();
 			
 			// -------------------------------------
@@ -288,6 +289,34 @@ namespace welbevex.net {
 					m_lastCommActiveTime[pArgs.DeviceID] = 30000 / timerSystem.Interval.Milliseconds;
 					m_bAutostartAssignAllowed[pArgs.DeviceID] = true;
 					break;
+			}
+		}
+		
+		/// <summary>
+		/// Systemtimer (500 ms): zählt die Kommunikationszeiten der Geräte herunter, zeigt die Verbindung
+		/// und öffnet nach dem Datenempfang das Zuordnungsfenster
+		/// </summary>
+		private void timerSystem_Tick(object sender, EventArgs e) {
+			string sConnection = string.Empty;
+			foreach (deviceType dt in Enum.GetValues(typeof(deviceType))) {
+				if (m_lastCommActiveTime[dt] > 0) {
+					m_lastCommActiveTime[dt]--;
+					// VEGATEST-Messung beendet: die nächsten Telegramme bekommen eine neue Messzeit
+					if (m_lastCommActiveTime[dt] == 0 && dt == deviceType.dtVEGATEST) m_pUMDManager.resetVegatestingTime();
+				}
+				if (m_lastCommActiveTime[dt] > 0) {
+					sConnection += (sConnection.Length > 0 ? ", " : string.Empty) + dt.ToString().Substring(2);
+				}
+			}
+			biConnection.Content = sConnection.Length > 0 ? sConnection : Properties.Resources.txt_keine_verbindung;
+
+			if (m_iLastDataRecTime > 0 && --m_iLastDataRecTime == 0) {
+				bool bAutostart = false;
+				foreach (deviceType dt in Enum.GetValues(typeof(deviceType))) {
+					bAutostart |= m_bAutostartAssignAllowed[dt];
+					m_bAutostartAssignAllowed[dt] = false;
+				}
+				if (bAutostart && !m_bAssignWindowIsOpened) biMessdatenZuordnen_ItemClick(this, null);
 			}
 		}
 		
@@ -503,6 +532,8 @@ namespace welbevex.net {
 			var dlgAssign				= new Window_Assign(m_pUMDManager.getAllMeasurements()
 											, m_pMDManager.Patient, false, m_pDataLayerManager, m_lookAndFeel);
 			dlgAssign.OnAssignment			+= m_pMDManager.assignMeasurements;
+			dlgAssign.Closed				+= delegate { m_bAssignWindowIsOpened = false; };
+			m_bAssignWindowIsOpened			= true;
 			dlgAssign.Show();
 		}
 		
