@@ -12,9 +12,40 @@ namespace DevExpress.Xpf.Docking
 	{
 	}
 
-	// Zeigt Caption über Content
+	// Zeigt Caption oben, den Content im Rest; der Schließen-Knopf der Caption entfernt das Panel aus seiner LayoutGroup
 	public class LayoutPanel : HeaderedContentControl
 	{
+		public LayoutPanel()
+		{
+			FrameworkElementFactory pClose = new FrameworkElementFactory(typeof(Button), "PART_Close");
+			pClose.SetValue(DockPanel.DockProperty, Dock.Right);
+			pClose.SetValue(ContentControl.ContentProperty, "×");
+			pClose.AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(close));
+			FrameworkElementFactory pCaption = new FrameworkElementFactory(typeof(ContentPresenter));
+			pCaption.SetValue(ContentPresenter.ContentSourceProperty, "Header");
+			FrameworkElementFactory pHeader = new FrameworkElementFactory(typeof(DockPanel));
+			pHeader.SetValue(DockPanel.DockProperty, Dock.Top);
+			pHeader.AppendChild(pClose);
+			pHeader.AppendChild(pCaption);
+			FrameworkElementFactory pRoot = new FrameworkElementFactory(typeof(DockPanel));
+			pRoot.AppendChild(pHeader);
+			pRoot.AppendChild(new FrameworkElementFactory(typeof(ContentPresenter)));
+			Template = new ControlTemplate(typeof(LayoutPanel)) { VisualTree = pRoot };
+		}
+
+		// Panels in den Tabs einer TabbedGroup werden nicht geschlossen
+		public override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+			((UIElement)GetTemplateChild("PART_Close")).Visibility = ItemsControl.ItemsControlFromItemContainer(this) is LayoutGroup ? Visibility.Visible : Visibility.Collapsed;
+		}
+
+		private void close(object sender, RoutedEventArgs e)
+		{
+			LayoutGroup pGroup = ItemsControl.ItemsControlFromItemContainer(this) as LayoutGroup;
+			if (pGroup != null) pGroup.Items.Remove(this);
+		}
+
 		public object Caption
 		{
 			get { return Header; }

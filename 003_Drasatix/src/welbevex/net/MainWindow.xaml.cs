@@ -172,6 +172,7 @@ namespace welbevex.net {
 				
 			// Zugeordnete Messdaten (des geladenen Patienten). Gesicherte Messdaten
 			m_pPatientTreeView = new TreeViewManager(ref uGesichert, false, m_pCommentManager, m_isPrintVersion);
+				m_pPatientTreeView.setMeasData(m_pMDManager.GetTreeDataCollections());
 				m_pPatientTreeView.OnDelete 			 += m_pMDManager.delete;
 				m_pPatientTreeView.OnOpenMeasurements 	 += m_pMDManager.openMeasurements;
 				m_pPatientTreeView.OnEditComment         += m_pCommentManager.editComment;
@@ -368,6 +369,17 @@ namespace welbevex.net {
 		
 		private void createDeviceWindow(object sender, DeviceMeasCollection pCol) {
 			bool found = false;
+			// offenes Fenster der Sitzung und des Gerätes bekommt die Messungen
+			foreach (LayoutPanel lp in getDeviceWindows(pCol.Session)) {
+				IBase pWindow = (IBase)lp.Content;
+				if (pWindow.FormDeviceType == pCol.Device) {
+					found = true;
+					pWindow.setMeasData(pCol);
+					if (pCol.InitialMeasurementType.HasValue && pCol.InitialMeasurementID> -1) {
+						pWindow.focusMeasurement(pCol.InitialMeasurementType.Value, pCol.InitialMeasurementID);
+					}
+				}
+			}
 
 			if (found == false) {
 				string sTitle = "New Window";

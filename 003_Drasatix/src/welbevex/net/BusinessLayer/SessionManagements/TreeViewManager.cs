@@ -51,15 +51,6 @@ namespace welbevex.net.BusinessLayer.SessionManagements
         {
 			if(measurement.MeasurementType != MeasTypeEnum.DFM && measurement.SessionID > 0)
 			{
-				// Messungen des Gerätes in der Sitzung der Messung öffnen
-				foreach (SessionTreeNode sessionNode in m_pTreeView.tView.Items)
-				{
-					if (sessionNode.Session.SessionID == measurement.SessionID && OnOpenMeasurements != null)
-					{
-						OnOpenMeasurements(this, new DeviceInfoArg(new SessionInfoArg(sessionNode.Session), measurement.Device));
-						break;
-					}
-				}
 			}
 		}
 
