@@ -55,11 +55,13 @@ namespace Drasatix.BusinessLayer.Entities
             if (string.IsNullOrEmpty(sCommentStr))
                 return commentStatus.csCommentIsEmpty;
 
-            RichTextBox rtfForRead = new RichTextBox();
-            rtfForRead.Rtf = sCommentStr;
-            if (rtfForRead.Text.Trim() == string.Empty)
-                return commentStatus.csCommentIsEmpty;
-            return commentStatus.csCommentAvailable;
+            using (RichTextBox rtfForRead = new RichTextBox())
+            {
+                rtfForRead.Rtf = sCommentStr;
+                if (rtfForRead.Text.Trim() == string.Empty)
+                    return commentStatus.csCommentIsEmpty;
+                return commentStatus.csCommentAvailable;
+            }
         }
 
         public string getCommentStr(commentType pCommentType)
