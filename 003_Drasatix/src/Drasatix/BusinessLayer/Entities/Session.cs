@@ -69,6 +69,7 @@ namespace Drasatix.BusinessLayer.Entities
         public object Clone()
         {
             Session pSessionClone = new Session(m_iClientID, m_pMeasDate);
+            pSessionClone.m_iSessionID = this.m_iSessionID;
             pSessionClone.m_iClientID = this.m_iClientID;
             pSessionClone.m_bIsUnassigned = this.m_bIsUnassigned;
             return pSessionClone;
