@@ -110,6 +110,10 @@ namespace Drasatix.Tests
             pCol.Session.MeasDate = DateTime.Now.AddYears(-1);
             Send(1, Frame("IDX=4 MESSUNG=1 \"Vegatest\" AMPULLE=\"He\" EP=10 BI=2 PR=30 YY=50"));
             Assert.Equal(DateTime.Today, m_pNewData[3].Session.MeasDate.Value.Date);
+
+            // HW Rev1 verstuemmelt "NaCl 0,9%"; das Programm repariert die Ampulle und bildet die Pruefsumme neu wie das Geraet (ö kommt als 0x94, gelesen \u201D)
+            Assert.Equal("{ OK }", Send(1, Frame("IDX=5 MESSUNG=1 \"Vegatest\" AMPULLE=\"NaCl 0,9??? EP=10 BI=2 PR=30 YY=50 AMPULLE=\"Geh\u201Dr\" EP=10 BI=2 PR=30 YY=50")));
+            Assert.Equal(new[] { "NaCl 0,9%", "Gehör" }, m_pNewData[4].Measurements.Select(p => ((IVegatesting)p).Ampulla));
         }
 
         [Fact]
@@ -148,6 +152,9 @@ namespace Drasatix.Tests
             Assert.False(pStored.IsSimulated);
             Assert.Equal(pDfm.getReverseFlow(7, 2), pStored.getReverseFlow(7, 2));
             Assert.Equal((pDfm.Diagnosis.AFlags, pDfm.PrefitValues.OTBFlags, "Mustermann"), (pStored.Diagnosis.AFlags, pStored.PrefitValues.OTBFlags, pStored.Surname));
+
+            // ohne "sport" folgen Version und Sprache dem Geraetewort ("Vx.x L")
+            Assert.Equal("{ OK }", Send(2, Frame("IDX1=1 MESSUNG=11 \"VEGACHECK V2.1 de\" ABL=1 VT (" + string.Join(" ", new int[26]) + ")")));
         }
 
         [Fact]

@@ -1931,7 +1931,8 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             }
             else
             {
-                eErrorType = getVersionAndLanguage(out sVers, out sLang, ref sStr);     // "Vx.x L"
+                sTelMeasName = sStr + sTelMeasName;
+                eErrorType = getVersionAndLanguage(out sVers, out sLang, ref sTelMeasName);     // "Vx.x L"
                 if (eErrorType != errorTypeEnum.etOk)
                 {
                     return eErrorType;
@@ -4703,9 +4704,10 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
         {
             int iTokusum = 0;
 
-            for (int i = 0; i < sStr.Length; i++)
+            for (int i = Math.Max(sStr.IndexOf('{'), 0); i < sStr.Length; i++)
             {
-                updateChksum(sStr[i], ref iTokusum);
+                char cChar = sStr[i];
+                updateChksum(ref cChar, ref iTokusum);
             }
 
             string sChkSum = "0000" + string.Format("{0:x2}",iTokusum);
