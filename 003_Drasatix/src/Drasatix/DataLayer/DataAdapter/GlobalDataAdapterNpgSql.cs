@@ -41,6 +41,7 @@ namespace Drasatix.DataLayer.DataAdapter
 			catch (NpgsqlException e)
 			{
 				ShowError(e);
+				return null;
 			}
 			finally
 			{
