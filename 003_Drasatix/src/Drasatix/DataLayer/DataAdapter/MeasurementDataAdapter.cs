@@ -806,7 +806,7 @@ namespace Drasatix.DataLayer.DataAdapter
                 short? E2 = null;
                 if (pSRTDiagnosis.DiagnosisPartExists) E2 = pSRTDiagnosis.DiagnosisPart.E2;
                 string Origin = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Origin : null;
-                string Result = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Origin : null;
+                string Result = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Result : null;
                 string Note1_1 = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Note1_1 : null;
                 string Note1_2 = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Note1_2 : null;
                 string Note1_3 = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Note1_3 : null;
@@ -1445,7 +1445,7 @@ namespace Drasatix.DataLayer.DataAdapter
             short? E2 = null;
             if (pSRTDiagnosis.DiagnosisPartExists) E2 = pSRTDiagnosis.DiagnosisPart.E2;
             string Origin = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Origin : null;
-            string Result = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Origin : null;
+            string Result = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Result : null;
             string Note1_1 = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Note1_1 : null;
             string Note1_2 = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Note1_2 : null;
             string Note1_3 = pSRTDiagnosis.DiagnosisPartExists ? pSRTDiagnosis.DiagnosisPart.Note1_3 : null;
