@@ -47,7 +47,7 @@ namespace welbevex.net.Charts
 
         #region Dependency Properties
 
-        public static readonly DependencyProperty IsFrontViewProperty = DependencyProperty.Register("IsFrontView", typeof(bool), typeof(bool));
+        public static readonly DependencyProperty IsFrontViewProperty = DependencyProperty.Register("IsFrontView", typeof(bool), typeof(DFMAreaDiag), new FrameworkPropertyMetadata(true, FrameworkPropertyMetadataOptions.AffectsRender));
 
         public bool IsFrontView
         {
