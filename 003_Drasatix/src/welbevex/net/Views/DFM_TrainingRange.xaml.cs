@@ -1,5 +1,6 @@
 using Drasatix.BusinessLayer.HelperClasses;
 using Branevio.Dfm.Translation;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -15,6 +16,8 @@ namespace welbevex.net.Views
     {
 
         private string m_sTrainingRange = @"                  ";
+
+        private List<ScaleCustomLabel> m_pTimeLabels = new List<ScaleCustomLabel>();
 
         public UserControl_DFM_TrainingRange()
         {
@@ -33,6 +36,12 @@ namespace welbevex.net.Views
             System.Windows.Media.LinearGradientBrush fillBrush = new System.Windows.Media.LinearGradientBrush();
             fillBrush.StartPoint = new Point(1, 1);
             fillBrush.EndPoint = new Point(0, 0);
+
+            foreach (ScaleCustomLabel pOldLabel in m_pTimeLabels)
+            {
+                TrainingRangeScale.CustomLabels.Remove(pOldLabel);
+            }
+            m_pTimeLabels.Clear();
 
             //add labels with time
             char chOldTemp = ' ';
@@ -81,6 +90,7 @@ namespace welbevex.net.Views
             label.RenderTransformOrigin = new Point(0.5,0.5);         
 
             TrainingRangeScale.CustomLabels.Add(label);
+            m_pTimeLabels.Add(label);
 
         }
     }
