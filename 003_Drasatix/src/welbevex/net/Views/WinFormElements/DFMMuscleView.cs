@@ -156,9 +156,11 @@ namespace welbevex.net.Views.WinFormElements
                     }
                     if (data != null)
                     {
-                        Image pImage = new Metafile(new MemoryStream(data));
-
-                        e.Graphics.DrawImage(pImage, rect);
+                        using (MemoryStream pStream = new MemoryStream(data))
+                        using (Image pImage = new Metafile(pStream))
+                        {
+                            e.Graphics.DrawImage(pImage, rect);
+                        }
                     }
                 }
             }
