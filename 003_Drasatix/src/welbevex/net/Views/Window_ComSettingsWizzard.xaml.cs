@@ -583,6 +583,20 @@ namespace welbevex.net.Views
             }
             m_pThreadList.Clear();
 
+            foreach (PortScanner scanner in m_pPortScanners)
+            {
+                if (scanner.DeviceFound && scanner.SerialPort != null && !m_pSerialPortsInUse.Contains(scanner.SerialPort))
+                {
+                    try
+                    {
+                        if (scanner.SerialPort.IsOpen) scanner.SerialPort.Close();
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+
             progressBarSearchDevices.Value = 0;
             labelProgress.Text = string.Empty;
             labelProgress.Text = welbevex.net.Properties.Resources.txt_ScanWizard_Wait;
