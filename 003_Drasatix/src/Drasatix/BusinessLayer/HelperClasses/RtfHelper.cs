@@ -41,7 +41,9 @@ namespace Drasatix.BusinessLayer.HelperClasses
                                     "\\viewkind4\\uc1\\pard\\fs20\\par\r\n" +
                                     "}\r\n";
             }
-            return rtfForRead.Rtf;
+            string sRtf = rtfForRead.Rtf;
+            rtfForRead.Dispose();
+            return sRtf;
         }
 
        
