@@ -17,21 +17,21 @@ namespace Drasatix.DataLayer.DataAdapter
             long dbMeasurementID = dr.GetInt64(0);
             long dbSessionID = dr.GetInt64(1);
             DateTime tsDbMeasDateTime = dr.GetDateTime(2);
-            int tsAnalogValue = dr.IsDBNull(3) ? (int)0 : dr.GetInt32(3);
-            short dbAnalogUnit = dr.GetInt16(4);
-            string dbInterferFreqList = dr.IsDBNull(5) ? "" : dr.GetString(5).Trim();
-            short dbTimeResonance = dr.IsDBNull(6) ? (short)0 : dr.GetInt16(6);
-            short dbTimeInterference = dr.IsDBNull(7) ? (short)0 : dr.GetInt16(7);
-            short dbTimeReference = dr.IsDBNull(8) ? (short)0 : dr.GetInt16(8);
-            string dbCoilType = dr.IsDBNull(9) ? "" : dr.GetString(9).Trim();
-            bool dbAuxiliaryMeasurement = !dr.IsDBNull(10) && dr.GetBoolean(10);
-            bool dbMagnetDevice = !dr.IsDBNull(11) && dr.GetBoolean(11);
-            bool dbMobileMagnetDevice = !dr.IsDBNull(12) && dr.GetBoolean(12);
+            int measIndex = dr.IsDBNull(3) ? 0 : dr.GetInt32(3);
+            short measAppIdx = dr.GetInt16(4);
+            string ampulla = dr.IsDBNull(5) ? "" : dr.GetString(5).Trim();
+            short ep = dr.IsDBNull(6) ? (short)0 : dr.GetInt16(6);
+            short bi = dr.IsDBNull(7) ? (short)0 : dr.GetInt16(7);
+            short pr = dr.IsDBNull(8) ? (short)0 : dr.GetInt16(8);
+            string yinYang = dr.IsDBNull(9) ? "" : dr.GetString(9).Trim();
+            bool isExternalAmpulla = !dr.IsDBNull(10) && dr.GetBoolean(10);
+            bool highlighted = !dr.IsDBNull(11) && dr.GetBoolean(11);
+            bool isSimulated = !dr.IsDBNull(12) && dr.GetBoolean(12);
 
             Vegatesting vegatestingLink = new Vegatesting(dbSessionID, tsDbMeasDateTime,
-                tsAnalogValue, dbAnalogUnit, dbInterferFreqList,
-                dbTimeResonance, dbTimeInterference, dbTimeReference, dbCoilType,
-                dbAuxiliaryMeasurement, dbMagnetDevice, dbMobileMagnetDevice)
+                measIndex, measAppIdx, ampulla,
+                ep, bi, pr, yinYang,
+                isExternalAmpulla, highlighted, isSimulated)
             {
                 VegatestingID = dbMeasurementID
             };
@@ -135,12 +135,12 @@ namespace Drasatix.DataLayer.DataAdapter
 
         #region getSICard
 
-        private List<IMeasurement> getSICard(long pSessionSessionId)
+        private List<IMeasurement> getSICard(long iSessionID)
         {
             List<IMeasurement> measList = new List<IMeasurement>();
 
             NpgsqlCommand cmd = Commands["getSICardForSession"];
-            cmd.Parameters[0].Value = pSessionSessionId;
+            cmd.Parameters[0].Value = iSessionID;
             try
             {
                 OpenConnection();
@@ -173,9 +173,9 @@ namespace Drasatix.DataLayer.DataAdapter
             long dbMeasurementId = dr.GetInt64(0);
             long dbSessionId = dr.GetInt64(1);
             DateTime measTimeStamp = dr.GetDateTime(2);
-            short maninjaderType = dr.IsDBNull(3) ? (short)0 : dr.GetInt16(3);
-            bool isExternalAmpulla = !dr.IsDBNull(4) && dr.GetBoolean(4);
-            SICard siCard = new SICard(dbSessionId, measTimeStamp, ConvertByteToSICardSubtype((byte)maninjaderType), isExternalAmpulla)
+            short subtype = dr.IsDBNull(3) ? (short)0 : dr.GetInt16(3);
+            bool isSimulated = !dr.IsDBNull(4) && dr.GetBoolean(4);
+            SICard siCard = new SICard(dbSessionId, measTimeStamp, ConvertByteToSICardSubtype((byte)subtype), isSimulated)
             {
                 SICardID = dbMeasurementId
             };

@@ -432,9 +432,9 @@ namespace Drasatix.DataLayer.DataAdapter
 
         private void updateSRTDiagnosis(ISRTDiagnosis pSrtDiagnosis)
         {
-            var insertDFM = Commands["updateSRTDiagnosis"];
-            AddSrtDiagnosisParameters(pSrtDiagnosis, insertDFM, true);
-            ExecNonQuery(insertDFM);
+            var updateSRTDiagnosis = Commands["updateSRTDiagnosis"];
+            AddSrtDiagnosisParameters(pSrtDiagnosis, updateSRTDiagnosis, true);
+            ExecNonQuery(updateSRTDiagnosis);
         }
 
         #endregion

@@ -342,7 +342,7 @@ namespace Drasatix.DataLayer.DataAdapter
             if (pMeasurement.Subtype == SICardSubtype.siAmpulla)
             {
                  command = Commands["deleteSICardAmpulla"];
-                ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.SICardID;
+                command.Parameters[0].Value = pMeasurement.SICardID;
                 this.ExecNonQuery(command);
 
                 this.insertSiCardAmpullas(pMeasurement, pMeasurement.Inverse);
@@ -417,21 +417,21 @@ namespace Drasatix.DataLayer.DataAdapter
         private void deleteDFM(IDFM pMeasurement)
         {
             var command = Commands["deleteDfmDerivations"];
-            ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.DFM_ID;
+            command.Parameters[0].Value = pMeasurement.DFM_ID;
             this.ExecNonQuery(command);
 
             var commandPrefit = Commands["deletePrefit"];
-            ((Npgsql.NpgsqlParameter)(commandPrefit.Parameters[0])).Value = pMeasurement.DFM_ID;
+            commandPrefit.Parameters[0].Value = pMeasurement.DFM_ID;
             this.ExecNonQuery(commandPrefit);
 
             var commandDFM = Commands["deleteDfm"];
-            ((Npgsql.NpgsqlParameter)(commandDFM.Parameters[0])).Value = pMeasurement.DFM_ID;
+            commandDFM.Parameters[0].Value = pMeasurement.DFM_ID;
             this.ExecNonQuery(commandDFM);
         }
         private void deleteSRTDiagnosis(ISRTDiagnosis pMeasurement)
         {
             var command = Commands["deleteSRTDiagnosis"];
-            ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.SRTDiagnosisID;
+            command.Parameters[0].Value = pMeasurement.SRTDiagnosisID;
             this.ExecNonQuery(command);
         }
         private void deleteSICard(ISICard pMeasurement)
@@ -441,36 +441,36 @@ namespace Drasatix.DataLayer.DataAdapter
             if (pMeasurement.Subtype == SICardSubtype.siAmpulla)
             {
                 var commandAmpulla = Commands["deleteSICardAmpulla"];
-                ((Npgsql.NpgsqlParameter)(commandAmpulla.Parameters[0])).Value = pMeasurement.SICardID;
+                commandAmpulla.Parameters[0].Value = pMeasurement.SICardID;
                 this.ExecNonQuery(commandAmpulla);
             }
 
             command = Commands["deleteSICard"];
-            ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.SICardID;
+            command.Parameters[0].Value = pMeasurement.SICardID;
             this.ExecNonQuery(command);
         }
         private void deleteStimulation(IStimulation pMeasurement)
         {
             var command = Commands["deleteStimulation"];
-            ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.StimulationID;
+            command.Parameters[0].Value = pMeasurement.StimulationID;
             this.ExecNonQuery(command);
         }
         private void deleteMeridianStatus(IMeridianStatus pMeasurement)
         {
             var command = Commands["deleteMeridianStatus"];
-            ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.MeridianStatusID;
+            command.Parameters[0].Value = pMeasurement.MeridianStatusID;
             this.ExecNonQuery(command);
         }
         private void deleteToothMeasurement(IToothMeasurement pMeasurement)
         {
             var command = Commands["deleteToothMeasurement"];
-            ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.ToothMeasurementID;
+            command.Parameters[0].Value = pMeasurement.ToothMeasurementID;
             this.ExecNonQuery(command);
         }
         private void deleteEnergyscreening(IEnergyscreening pMeasurement)
         {
             var command = Commands["deleteEnergyScreening"];
-            ((Npgsql.NpgsqlParameter)(command.Parameters[0])).Value = pMeasurement.EnergyscreeningID;
+            command.Parameters[0].Value = pMeasurement.EnergyscreeningID;
             this.ExecNonQuery(command);
         }
 
