@@ -98,10 +98,10 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
         public static TelegramParser.errorTypeEnum EvaluateMeasurement(
             ref string measurement, ref ParserOptions pOptions, out ParsedTelegram pParsedTelegram)
         {
-            string sLoggingErr;
+            string sLoggedTelegram;
             TelegramParser.errorTypeEnum eErrorType;
 
-            sLoggingErr = measurement;
+            sLoggedTelegram = measurement;
             eErrorType = ParseMeasurement(ref measurement, ref pOptions, out pParsedTelegram);
 
             if ((eErrorType != TelegramParser.errorTypeEnum.etOk) &&
@@ -137,7 +137,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                         string sLoggingFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\Logging.txt";
                         using (StreamWriter swLog = new StreamWriter(sLoggingFile, true, Encoding.GetEncoding(1252)))
                         {
-                            swLog.Write(sLoggingErr);
+                            swLog.Write(sLoggedTelegram);
                             swLog.WriteLine("<< answer: '" + GenerateAnswerString(eErrorType) + "'>>");
                         }
                     }
@@ -854,9 +854,9 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             for (short i = 0; i < iAnzahlAmpullen; i++)
             {
                 string sAmpullenname1 = sAmpullenname[i];
-                short iEPPlus = iWerte[0, i];
-                short iEPMinus = iWerte[1, i];
-                short iBIPlus = iWerte[2, i];
+                short iEP = iWerte[0, i];
+                short iBI = iWerte[1, i];
+                short iPR = iWerte[2, i];
 
                 string YinYang = "";
 
@@ -879,9 +879,9 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                             pOptions.VegatestingMeasIndex,
                             i,
                             sAmpullenname1, 
-                            iEPPlus, 
-                            iEPMinus, 
-                            iBIPlus, 
+                            iEP, 
+                            iBI, 
+                            iPR, 
                             YinYang,
                             false,
                             false,
@@ -1203,7 +1203,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
 
             short[,] iWerte = new short[4, 11];
             string[] sWertenamen = { "EP", "BI", "PR", "YY" };
-            short iAnzahlAmpullen = 0;
+            short iIN = 0;
             string[] sAmpullenname = new string[11];
             bool bEnd;
 
@@ -1258,7 +1258,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                     {
                         return eErrorType;
                     }
-                    eErrorType = getInt(out iAnzahlAmpullen, ref sCmdStr);
+                    eErrorType = getInt(out iIN, ref sCmdStr);
                     if (eErrorType != errorTypeEnum.etOk)
                     {
                         return eErrorType;
@@ -1309,10 +1309,8 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 }
             } while (!bEnd);
 
-            DateTime eigendlich_2 = pOptions.ActualMeasDateTime;
-
             // generate the answer
-            SICard currentSiCard = new SICard(pOptions.ActualSession.SessionID, eigendlich_2, 
+            SICard currentSiCard = new SICard(pOptions.ActualSession.SessionID, pOptions.ActualMeasDateTime, 
                 SICardSubtype.siAmpulla, pOptions.IsSimulatedData);
 
             for (short i = 0; i <= AmpulaIndex; i++) 
@@ -1326,7 +1324,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 {
                     SiAmpula_X.IsExternalAmpulla = false;
                     SiAmpula_X.Ampulla = sAmpullenname[i];
-                    SiAmpula_X.IN = iAnzahlAmpullen;
+                    SiAmpula_X.IN = iIN;
 
                     SiAmpula_X.EP = bInverted ? (short)0 : iWerte[0, i];
                     SiAmpula_X.BI = bInverted ? (short)0 : iWerte[1, i];
@@ -1350,7 +1348,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 }
                 // Add Data row to non inverted or inverted list
                 
-                if (iAnzahlAmpullen == 0)
+                if (iIN == 0)
                 {
                     currentSiCard.NonInverse.Add(SiAmpula_X);
                 }
@@ -1666,7 +1664,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             pMeasurementList = new List<IMeasurement>();
 
             string sStr;
-            short iLage, iMp2Laut, iE2;
+            short iLage, iSICard, iE2;
 
             string sResp;
             errorTypeEnum eErrorType = getToken(out sResp, ref sCmdStr);
@@ -1728,7 +1726,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             {
                 return eErrorType;
             }
-            eErrorType = getInt(out iMp2Laut, ref sCmdStr);
+            eErrorType = getInt(out iSICard, ref sCmdStr);
             if (eErrorType != errorTypeEnum.etOk)
             {
                 return eErrorType;
@@ -1761,7 +1759,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             }
 
             ISRTDiagnosis diagnosis = (ISRTDiagnosis) pOptions.LastSRTDiagnosis.Clone();
-            diagnosis.TherapyPart = new SrtTherapyPart(sStr, iLage, iE2, iMp2Laut != 0);
+            diagnosis.TherapyPart = new SrtTherapyPart(sStr, iLage, iE2, iSICard != 0);
 
 
             pMeasurementList.Add(diagnosis);
@@ -1788,7 +1786,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             pMeasurementList = new List<IMeasurement>();
 
             string sStr;
-            short iLage, iMp2Laut;
+            short iLage, iSICard;
 
             string sResp;
             errorTypeEnum eErrorType = getToken(out sResp, ref sCmdStr);
@@ -1849,14 +1847,14 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             {
                 return eErrorType;
             }
-            eErrorType = getInt(out iMp2Laut, ref sCmdStr);
+            eErrorType = getInt(out iSICard, ref sCmdStr);
             if (eErrorType != errorTypeEnum.etOk)
             {
                 return eErrorType;
             }
 
             SRTDiagnosis currentSrt = new SRTDiagnosis(pOptions.ActualSession.SessionID, pOptions.ActualMeasDateTime, pOptions.IsSimulatedData);
-            currentSrt.TherapyPart = new SrtTherapyPart(sStr, iLage, 0, iMp2Laut != 0);
+            currentSrt.TherapyPart = new SrtTherapyPart(sStr, iLage, 0, iSICard != 0);
 
 
             pMeasurementList.Add(currentSrt);
@@ -1887,7 +1885,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             MeasTypeEnum measType = MeasTypeEnum.mtVEGACHECKmed;
 
             string sVers, sLang;
-            short iSample;
+            short iDerivation;
             short iMeanNo = 1;
             string sVTNegSamples = "";
             string sVTPosSamples = "";
@@ -1955,12 +1953,12 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 return eErrorType;
             }
 
-            eErrorType = getInt(out iSample, ref sCmdStr);
+            eErrorType = getInt(out iDerivation, ref sCmdStr);
             if (eErrorType != errorTypeEnum.etOk)
             {
                 return eErrorType;
             }
-            if ((iSample < 1) || (iSample > 7))
+            if ((iDerivation < 1) || (iDerivation > 7))
             {
                 return errorTypeEnum.etFormat;
             }
@@ -2066,7 +2064,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 return errorTypeEnum.etFormat;
             }
 
-            if ((iSample == 1) && (sTable == "VT"))
+            if ((iDerivation == 1) && (sTable == "VT"))
             {
                 pOptions.DFM = new DFM(pOptions.ActualSession.SessionID, 
                                         pOptions.ActualMeasDateTime,
@@ -2086,7 +2084,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 {
                     return errorTypeEnum.etUnknown;
                 }
-                if ((iSample < 1) || (iSample > 7))
+                if ((iDerivation < 1) || (iDerivation > 7))
                 {
                     return errorTypeEnum.etFormat;
                 }
@@ -2096,19 +2094,19 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 }
                 if (sTable == "LP")
                 {
-                    pOptions.DFM.setSamplesNeg((byte)iSample, (byte)iMeanNo, sNegSamples);
-                    pOptions.DFM.setSamplesPos((byte)iSample, (byte)iMeanNo, sPosSamples);
-                    pOptions.DFM.setReverseFlow((byte)iSample, (byte)iMeanNo, sReverseFlow);
+                    pOptions.DFM.setSamplesNeg((byte)iDerivation, (byte)iMeanNo, sNegSamples);
+                    pOptions.DFM.setSamplesPos((byte)iDerivation, (byte)iMeanNo, sPosSamples);
+                    pOptions.DFM.setReverseFlow((byte)iDerivation, (byte)iMeanNo, sReverseFlow);
                 }
                 else if (sTable == "VT")
                 {
-                    pOptions.DFM.setSamplesVTNeg((byte)iSample, sVTNegSamples);
-                    pOptions.DFM.setSamplesVTPos((byte)iSample, sVTPosSamples);
+                    pOptions.DFM.setSamplesVTNeg((byte)iDerivation, sVTNegSamples);
+                    pOptions.DFM.setSamplesVTPos((byte)iDerivation, sVTPosSamples);
                 }
                 else if (sTable == "NT")
                 {
-                    pOptions.DFM.setSamplesNTNeg((byte)iSample, sNTNegSamples);
-                    pOptions.DFM.setSamplesNTPos((byte)iSample, sNTPosSamples);
+                    pOptions.DFM.setSamplesNTNeg((byte)iDerivation, sNTNegSamples);
+                    pOptions.DFM.setSamplesNTPos((byte)iDerivation, sNTPosSamples);
                 }
             }
 
@@ -2369,7 +2367,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 {
                     return eErrorType;
                 }
-                lastBaseFac.setMFactor1(i, (short)iValue);
+                lastBaseFac.setMFactor1(i, iValue);
                 if (!compareNextChar(',', ref cmdStr))
                 {
                     return errorTypeEnum.etFormat;
@@ -2380,7 +2378,7 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 {
                     return eErrorType;
                 }
-                lastBaseFac.setMFactor2(i, (short)iValue);
+                lastBaseFac.setMFactor2(i, iValue);
 
                 if (!compareNextChar(')', ref cmdStr))
                 {
@@ -2392,8 +2390,8 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 }
             }
 
-            ushort[] iflags;
-            eErrorType = getCurveInfoFlags(out iflags, ref cmdStr);
+            ushort[] iAAFlags;
+            eErrorType = getCurveInfoFlags(out iAAFlags, ref cmdStr);
             if (eErrorType != errorTypeEnum.etOk)
             {
                 return eErrorType;
@@ -2403,8 +2401,8 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 return errorTypeEnum.etFormat;
             }
 
-            ushort[] jflags;
-            eErrorType = getCurveInfoFlags(out jflags, ref cmdStr);
+            ushort[] iPFFlags;
+            eErrorType = getCurveInfoFlags(out iPFFlags, ref cmdStr);
             if (eErrorType != errorTypeEnum.etOk)
             {
                 return eErrorType;
@@ -2414,8 +2412,8 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
                 return errorTypeEnum.etFormat;
             }
 
-            ushort[] kflags;
-            eErrorType = getCurveInfoFlags(out kflags, ref cmdStr);
+            ushort[] iRFFlags;
+            eErrorType = getCurveInfoFlags(out iRFFlags, ref cmdStr);
             if (eErrorType != errorTypeEnum.etOk)
             {
                 return eErrorType;
@@ -2423,9 +2421,9 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
 
             for (byte ii = 1; ii < 8; ii++)
             {
-                lastBaseFac.setAAFlag(ii, iflags[ii - 1]);
-                lastBaseFac.setPFFlag(ii, jflags[ii - 1]);
-                lastBaseFac.setRFFlag(ii, kflags[ii - 1]);
+                lastBaseFac.setAAFlag(ii, iAAFlags[ii - 1]);
+                lastBaseFac.setPFFlag(ii, iPFFlags[ii - 1]);
+                lastBaseFac.setRFFlag(ii, iRFFlags[ii - 1]);
             }
 
             Diagnosis lastDiagnosis = new Diagnosis();
@@ -4702,15 +4700,15 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
 
         private static void appendChksum(ref string sStr)
         {
-            int iTokusum = 0;
+            int iChksum = 0;
 
             for (int i = Math.Max(sStr.IndexOf('{'), 0); i < sStr.Length; i++)
             {
                 char cChar = sStr[i];
-                updateChksum(ref cChar, ref iTokusum);
+                updateChksum(ref cChar, ref iChksum);
             }
 
-            string sChkSum = "0000" + string.Format("{0:x2}",iTokusum);
+            string sChkSum = "0000" + string.Format("{0:x2}",iChksum);
             sStr = sStr + sChkSum.Substring(sChkSum.Length - 4) + "\n";
         }
 
