@@ -164,7 +164,7 @@ namespace Drasatix.BusinessLayer.SessionManagement
                 bool bCommentAvailable = false;
                 foreach (commentType comType in Enum.GetValues(typeof(commentType)))
                 {
-                    if (pComment.getCommentStatus((commentType)comType) == commentStatus.csCommentAvailable)
+                    if (pComment.getCommentStatus(comType) == commentStatus.csCommentAvailable)
                     {
                         bCommentAvailable = true;
                         break;
@@ -175,11 +175,11 @@ namespace Drasatix.BusinessLayer.SessionManagement
                     IComment pNewComment = getComment(pSession);
                     if (pNewComment != null)
                     {
-                        bool bMergeComments = true;
+                        bool bOverwriteComments = true;
                         bool bTargetCommentAvailable = false;
                         foreach (commentType comType in Enum.GetValues(typeof(commentType)))
                         {
-                            if (pNewComment.getCommentStatus((commentType)comType) == commentStatus.csCommentAvailable)
+                            if (pNewComment.getCommentStatus(comType) == commentStatus.csCommentAvailable)
                             {
                                 bTargetCommentAvailable = true;
                                 break;
@@ -192,16 +192,16 @@ namespace Drasatix.BusinessLayer.SessionManagement
                                 welbevex.net.Properties.Resources.txt_zuordnung_aufheben, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                             if (eResult != System.Windows.Forms.DialogResult.Yes)
                             {
-                                bMergeComments = false;
+                                bOverwriteComments = false;
                             }
                         }
 
                         // hier entscheiden, ob mergeComment gemacht wird oder alte teile ersetzt werden
-                        if (bMergeComments)
+                        if (bOverwriteComments)
                         {
                             foreach (commentType comType in Enum.GetValues(typeof(commentType)))
                             {
-                                if (pComment.getCommentStatus((commentType)comType) == commentStatus.csCommentAvailable)
+                                if (pComment.getCommentStatus(comType) == commentStatus.csCommentAvailable)
                                 {
                                     pNewComment.setCommentStr(comType, pComment.getCommentStr(comType));
                                 }

@@ -122,8 +122,7 @@ namespace Drasatix.BusinessLayer.SessionManagement
         {
             if (m_patient != null)
             {
-                List<IMeasCollection> lMeasCollections = getDataLayerManager().MeasurementDataAdapter.GetTreeMeasCollections(m_patient);
-                return lMeasCollections;
+                return getDataLayerManager().MeasurementDataAdapter.GetTreeMeasCollections(m_patient);
             }
             else
                 return new List<IMeasCollection>();

@@ -92,13 +92,13 @@ namespace Drasatix.BusinessLayer.SessionManagement
             private ISession GetSession()
             {
                 DateTime now = DateTime.Now;
-                ISession sessionThisWeek = m_pDataLayerManager.SessionDataAdapter.getUnassignedSession(now);
-                if (sessionThisWeek == null)
+                ISession unassignedSession = m_pDataLayerManager.SessionDataAdapter.getUnassignedSession(now);
+                if (unassignedSession == null)
                 {
-                    sessionThisWeek = new Session(now);
-                    m_pDataLayerManager.SessionDataAdapter.insertUnassignedSession(sessionThisWeek);
+                    unassignedSession = new Session(now);
+                    m_pDataLayerManager.SessionDataAdapter.insertUnassignedSession(unassignedSession);
                 }
-                return sessionThisWeek;
+                return unassignedSession;
             }
 
             internal void ParseTelegram(string telegram)
@@ -376,13 +376,13 @@ namespace Drasatix.BusinessLayer.SessionManagement
             private ISession GetSession()
             {
                 DateTime now = DateTime.Now;
-                ISession sessionThisWeek = m_dataLayerManager.SessionDataAdapter.getUnassignedSession(now);
-                if (sessionThisWeek == null)
+                ISession unassignedSession = m_dataLayerManager.SessionDataAdapter.getUnassignedSession(now);
+                if (unassignedSession == null)
                 {
-                    sessionThisWeek = new Session(now);
-                    m_dataLayerManager.SessionDataAdapter.insertUnassignedSession(sessionThisWeek);
+                    unassignedSession = new Session(now);
+                    m_dataLayerManager.SessionDataAdapter.insertUnassignedSession(unassignedSession);
                 }
-                return sessionThisWeek;
+                return unassignedSession;
             }
 
             private void SerialPort_ErrorReceived(object sender, SerialErrorReceivedEventArgs e)
@@ -592,8 +592,8 @@ namespace Drasatix.BusinessLayer.SessionManagement
                 {
                     deleteMeasCol(this, mCol);
                 }
-                List<ISession> emptiySessions = m_pDataLayerManager.SessionDataAdapter.getUnassignedSessions();
-                foreach (ISession session in emptiySessions)
+                List<ISession> unassignedSessions = m_pDataLayerManager.SessionDataAdapter.getUnassignedSessions();
+                foreach (ISession session in unassignedSessions)
                 {
                     IComment comment = m_pDataLayerManager.SessionDataAdapter.getComment(session);
                     if (comment != null)
@@ -606,23 +606,23 @@ namespace Drasatix.BusinessLayer.SessionManagement
             else
             {
                 //Delete all sessions, that no measurement
-                List<ISession> emptiySessions = m_pDataLayerManager.SessionDataAdapter.getUnassignedSessions();
-                foreach (ISession session in emptiySessions)
+                List<ISession> unassignedSessions = m_pDataLayerManager.SessionDataAdapter.getUnassignedSessions();
+                foreach (ISession session in unassignedSessions)
                 {
                     List<IMeasCollection> measurements = m_pDataLayerManager.MeasurementDataAdapter.getAllMeasCollections(session);
                     IComment comment = m_pDataLayerManager.SessionDataAdapter.getComment(session);
                     if (measurements.Count == 0)
                     {
-                        bool commentImported = true;
+                        bool bDeleteSession = true;
                         if (comment != null)
                         {
                             if (comment.getCommentStatus(commentType.ctImportedComment) != commentStatus.csCommentAvailable)
                             {
                                 m_pDataLayerManager.SessionDataAdapter.deleteComment(comment);
                             }
-                            else commentImported = false;
+                            else bDeleteSession = false;
                         }
-                        if (commentImported)
+                        if (bDeleteSession)
                         {
                             m_pDataLayerManager.SessionDataAdapter.deleteSession(session);
                         }
