@@ -603,26 +603,26 @@ namespace Drasatix.BusinessLayer.Entities
                 ushort[] rfFlags = BaseFactors.getRFFlags();
                 int max = 14;
                 float faktor = 0;
-                float blutFaktor = 0;
-                float lymphFaktor = 0;
+                float fettFaktor = 0;
+                float proteinFaktor = 0;
                 float vegWert = 0;
                 for (byte i = 0; i < 7; i++)
                 {
                     if (aaFlags[i] != 0) faktor++;
-                    if (pfFlags[i] != 0) blutFaktor++;
-                    if (rfFlags[i] != 0) lymphFaktor++;
+                    if (pfFlags[i] != 0) fettFaktor++;
+                    if (rfFlags[i] != 0) proteinFaktor++;
                 }
                 faktor = (faktor / max) * 100;
-                blutFaktor = (blutFaktor / max) * 100;
-                lymphFaktor = (lymphFaktor / max) * 100;
+                fettFaktor = (fettFaktor / max) * 100;
+                proteinFaktor = (proteinFaktor / max) * 100;
                 if (pfFlags[4] == 2)
                     faktor += 5;
                 if (pfFlags[4] == 3)
                     faktor += 10;
                 if (pfFlags[6] == 2)
-                    blutFaktor += 5;
+                    fettFaktor += 5;
                 if (pfFlags[6] == 3)
-                    blutFaktor += 10;
+                    fettFaktor += 10;
                 if (rfFlags[4] == 2)
                     faktor += 5;
 
@@ -630,18 +630,18 @@ namespace Drasatix.BusinessLayer.Entities
                     faktor += 10;
 
                 if (rfFlags[6] == 2)
-                    blutFaktor += 5;
+                    fettFaktor += 5;
 
                 if (rfFlags[6] == 3)
-                    blutFaktor += 10;
+                    fettFaktor += 10;
 
                 faktor /= 3;
-                blutFaktor /= 3;
-                lymphFaktor /= 3;
-                vegWert = 100 - (faktor + blutFaktor + lymphFaktor);
+                fettFaktor /= 3;
+                proteinFaktor /= 3;
+                vegWert = 100 - (faktor + fettFaktor + proteinFaktor);
                 kolehdydrate = faktor;
-                fette = blutFaktor;
-                protein = lymphFaktor;
+                fette = fettFaktor;
+                protein = proteinFaktor;
                 sonstige = vegWert;
             }
             public Stoffwechsel()
@@ -684,8 +684,8 @@ namespace Drasatix.BusinessLayer.Entities
                 ushort[] rfFlags = BaseFactors.getRFFlags();
                 int max = 14 * 3;
                 float faktor = 0;
-                float blutFaktor = 0;
-                float lymphFaktor = 0;
+                float psycheFaktor = 0;
+                float exFaktor = 0;
                 for (byte i = 0; i < 7; i++)
                 {
                     if (aaFlags[i] < 3)
@@ -693,21 +693,21 @@ namespace Drasatix.BusinessLayer.Entities
                     else
                         faktor += 2;
                     if (pfFlags[i] < 3)
-                        blutFaktor += pfFlags[i];
+                        psycheFaktor += pfFlags[i];
                     else
-                        blutFaktor += 2;
+                        psycheFaktor += 2;
                     if (rfFlags[i] < 3)
-                        lymphFaktor += rfFlags[i];
+                        exFaktor += rfFlags[i];
                     else
-                        lymphFaktor += 2;
+                        exFaktor += 2;
                 }
                 faktor = (faktor / max) * 100;
-                blutFaktor = (blutFaktor / max) * 100;
-                lymphFaktor = (lymphFaktor / max) * 100;
+                psycheFaktor = (psycheFaktor / max) * 100;
+                exFaktor = (exFaktor / max) * 100;
                 koerper = faktor;
-                psyche = blutFaktor;
-                exfaktoren = lymphFaktor;
-                nichtbelastet = 100 - faktor - blutFaktor - lymphFaktor;
+                psyche = psycheFaktor;
+                exfaktoren = exFaktor;
+                nichtbelastet = 100 - faktor - psycheFaktor - exFaktor;
             }
         }
     }

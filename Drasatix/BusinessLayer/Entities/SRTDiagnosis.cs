@@ -54,13 +54,13 @@ namespace Drasatix.BusinessLayer.Entities
         public SrtDiagnosisPart DiagnosisPart
         {
             get { return (SrtDiagnosisPart)this.m_pDiagnosisPart; }
-            set { m_pDiagnosisPart = (SrtDiagnosisPart)value; }
+            set { m_pDiagnosisPart = value; }
         }
 
         public SrtTherapyPart TherapyPart
         {
             get { return (SrtTherapyPart)this.m_pTherapyPart; }
-            set { m_pTherapyPart = (SrtTherapyPart)value; }
+            set { m_pTherapyPart = value; }
         }
 
         #endregion

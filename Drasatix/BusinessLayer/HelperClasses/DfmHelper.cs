@@ -85,11 +85,7 @@ namespace Drasatix.BusinessLayer.HelperClasses
 
         public static string insertBMI(string sRawText, short iBMI)
         {
-            string sReturn = sRawText;
-
-            sReturn = sReturn.Replace("%3d", iBMI.ToString());
-
-            return sReturn;
+            return sRawText.Replace("%3d", iBMI.ToString());
         }
 
         #endregion
@@ -292,14 +288,14 @@ namespace Drasatix.BusinessLayer.HelperClasses
         {
             string sFlags = string.Empty;
 
-            short[] flagsB = SamplesConverter.convertSamplesToArray(sAFlagsR, ',');
-            foreach (short us in flagsB)
+            short[] flagsR = SamplesConverter.convertSamplesToArray(sAFlagsR, ',');
+            foreach (short us in flagsR)
             {
                 sFlags += "(" + us.ToString() + ",4,\"\"),";
             }
 
-            short[] flagsR = SamplesConverter.convertSamplesToArray(sAFlagsB, ',');
-            foreach (short us in flagsR)
+            short[] flagsB = SamplesConverter.convertSamplesToArray(sAFlagsB, ',');
+            foreach (short us in flagsB)
             {
                 sFlags += "(" + us.ToString() + ",2,\"\"),";
             }
@@ -503,11 +499,11 @@ namespace Drasatix.BusinessLayer.HelperClasses
             switch (sItem)
             {
                 case 'o':
-                    return Color.FromArgb(00, 97, 80);
+                    return StandardColors.colorVegaGreen;
                 case 'n':
-                    return Color.FromArgb(251, 112, 22);
+                    return StandardColors.colorOrange;
                 case 'u':
-                    return Color.FromArgb(212, 14, 23);
+                    return StandardColors.colorRed;
                 default:
                     return Color.White;
             }
@@ -586,7 +582,7 @@ namespace Drasatix.BusinessLayer.HelperClasses
         internal static void calculateAcidBaseRatio(short iTotal, short iAcute, short iChronic, out short iAcuteRatio, out short iChronicRatio)
         {
             double dCombined = iAcute + iChronic;
-            double dAcute = Math.Round((double)((double)iAcute / dCombined * iTotal));
+            double dAcute = Math.Round((double)iAcute / dCombined * iTotal);
 
             iAcuteRatio = (short)dAcute;
             iChronicRatio = (short)(iTotal - iAcuteRatio);

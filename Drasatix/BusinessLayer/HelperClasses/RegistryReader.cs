@@ -471,9 +471,9 @@ namespace Drasatix.BusinessLayer.HelperClasses
                 if (installDateTime.Length == 6)
                 {
                     int year, month, day, hour, minute, second;
-                    bool yearParsed = int.TryParse(installDateTime[0], out month);
-                    bool monthParsed = int.TryParse(installDateTime[1], out day);
-                    bool dayParsed = int.TryParse(installDateTime[2], out year);
+                    bool monthParsed = int.TryParse(installDateTime[0], out month);
+                    bool dayParsed = int.TryParse(installDateTime[1], out day);
+                    bool yearParsed = int.TryParse(installDateTime[2], out year);
                     bool hourParsed = int.TryParse(installDateTime[3], out hour);
                     bool minuteParsed = int.TryParse(installDateTime[4], out minute);
                     bool secondParsed = int.TryParse(installDateTime[5], out second);
