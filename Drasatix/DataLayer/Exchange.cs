@@ -107,7 +107,7 @@ namespace Drasatix.DataLayer
                 if (CheckInternetConnection() == true)
                 {
                     System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                       new System.Net.Security.RemoteCertificateValidationCallback(customXertificateValidation);
+                       new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
 
                     Drasatix.VCheckSoap.Welbevex ws = new Drasatix.VCheckSoap.Welbevex();
                     upload_result = ws.CheckFranchiseExpirationStatus(strUploadID);
@@ -121,7 +121,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private static bool customXertificateValidation(object sender,
+        private static bool customCertificateValidation(object sender,
                                                     System.Security.Cryptography.X509Certificates.X509Certificate cert,
                                                     System.Security.Cryptography.X509Certificates.X509Chain chain,
                                                     System.Net.Security.SslPolicyErrors error)
@@ -158,7 +158,7 @@ namespace Drasatix.DataLayer
                 Drasatix.VCheckSoap.Welbevex ws = new Drasatix.VCheckSoap.Welbevex();
 
                 System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                    new System.Net.Security.RemoteCertificateValidationCallback(customXertificateValidation);
+                    new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
 
                 result = ws.UploadWelbevexData(strClientID, strUploadID, fileByteWB, fileExtWB);
                 if(result.error != "")
@@ -213,8 +213,7 @@ namespace Drasatix.DataLayer
             {
                 byte[] encData_byte = new byte[data.Length];
                 encData_byte = System.Text.Encoding.UTF8.GetBytes(ReplaceChars(data));
-                string encodedData = Convert.ToBase64String(encData_byte);
-                return encodedData;
+                return Convert.ToBase64String(encData_byte);
             }
             catch (Exception e)
             {
@@ -232,8 +231,7 @@ namespace Drasatix.DataLayer
                 int charCount = utf8Decode.GetCharCount(todecode_byte, 0, todecode_byte.Length);
                 char[] decoded_char = new char[charCount];
                 utf8Decode.GetChars(todecode_byte, 0, todecode_byte.Length, decoded_char, 0);
-                string result = new String(decoded_char);
-                return result;
+                return new String(decoded_char);
             }
             catch (Exception e)
             {
@@ -387,9 +385,9 @@ namespace Drasatix.DataLayer
 
                 if (File.Exists(Path))
                 {
-                    StreamReader sw = File.OpenText(Path);
-                    strDate = sw.ReadLine().Trim();
-                    sw.Close();
+                    StreamReader sr = File.OpenText(Path);
+                    strDate = sr.ReadLine().Trim();
+                    sr.Close();
                 }
                 return strDate;
             }
@@ -410,9 +408,9 @@ namespace Drasatix.DataLayer
 
                 if (File.Exists(Path))
                 {
-                    StreamReader sw = File.OpenText(Path);
-                    strDate = sw.ReadLine().Trim();
-                    sw.Close();
+                    StreamReader sr = File.OpenText(Path);
+                    strDate = sr.ReadLine().Trim();
+                    sr.Close();
                 }
                 return strDate;
             }
@@ -434,9 +432,9 @@ namespace Drasatix.DataLayer
 
                 if (File.Exists(Path))
                 {
-                    StreamReader sw = File.OpenText(Path);
-                    strData = sw.ReadToEnd();
-                    sw.Close();
+                    StreamReader sr = File.OpenText(Path);
+                    strData = sr.ReadToEnd();
+                    sr.Close();
                     File.Delete(Path);
                 }
                 return strData;
@@ -455,8 +453,8 @@ namespace Drasatix.DataLayer
                 string strLine;
                 string[] strArr_Items;
 
-                StreamReader sw = File.OpenText(strDateiname);
-                while ((strLine = sw.ReadLine()) != null)
+                StreamReader sr = File.OpenText(strDateiname);
+                while ((strLine = sr.ReadLine()) != null)
                 {
                     strArr_Items = strLine.Split(charArr_Spliter);
 
@@ -506,7 +504,7 @@ namespace Drasatix.DataLayer
                             break;
                     }
                 }
-                sw.Close();
+                sr.Close();
                 File.Delete(strDateiname);
                 MessageBox.Show("Anforderung wurde erfolgreich beendet!", "Import", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -1123,21 +1121,21 @@ namespace Drasatix.DataLayer
                         if (oldClientID != (long)dataTable.Rows[i]["ClientID"])
                         {
                             oldClientID = (long)dataTable.Rows[i]["ClientID"];
-                            WirtetblClients(oldClientID, bClientTyp);
+                            WritetblClients(oldClientID, bClientTyp);
                         }
                     }
 
                     long SessionID = Convert.IsDBNull(dataTable.Rows[i]["SessionID"]) ? 0 : (long)dataTable.Rows[i]["SessionID"];
-                    WirtetblSession(oldClientID, SessionID);               //ClientID, SessionID
-                    WirtetblDfm(oldClientID, SessionID);
-                    WirtetblEnergyscreening(oldClientID, SessionID);
-                    WirtetblMeridianStatus(oldClientID, SessionID);
-                    WirtetblSICard(oldClientID, SessionID);
-                    WirtetblSRTDiagnosis(oldClientID, SessionID);
-                    WirtetblStimulation(oldClientID, SessionID);
-                    WirtetblToothMeasurement(oldClientID, SessionID);
-                    WirtetblVegatesting(oldClientID, SessionID);
-                    WirtetblComments(oldClientID, SessionID);
+                    WritetblSession(oldClientID, SessionID);               //ClientID, SessionID
+                    WritetblDfm(oldClientID, SessionID);
+                    WritetblEnergyscreening(oldClientID, SessionID);
+                    WritetblMeridianStatus(oldClientID, SessionID);
+                    WritetblSICard(oldClientID, SessionID);
+                    WritetblSRTDiagnosis(oldClientID, SessionID);
+                    WritetblStimulation(oldClientID, SessionID);
+                    WritetblToothMeasurement(oldClientID, SessionID);
+                    WritetblVegatesting(oldClientID, SessionID);
+                    WritetblComments(oldClientID, SessionID);
                 }
                 SetExportDate();
                 if (bExport)
@@ -1196,7 +1194,7 @@ namespace Drasatix.DataLayer
                 // Export clientdata only if data available
                 if (oldClientID > 0)
                 {
-                    WirtetblClients(ClientID, bClientTyp);
+                    WritetblClients(ClientID, bClientTyp);
                 }
 
                 ClientsDataSetTableAdapters.tblSessionTableAdapter dataAdapter = new ClientsDataSetTableAdapters.tblSessionTableAdapter();
@@ -1204,16 +1202,16 @@ namespace Drasatix.DataLayer
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
                     long SessionID = Convert.IsDBNull(dataTable.Rows[i]["SessionID"]) ? 0 : (long)dataTable.Rows[i]["SessionID"];
-                    WirtetblSession(oldClientID, SessionID);                // ClientID, SessionID
-                    WirtetblDfm(oldClientID, SessionID);
-                    WirtetblEnergyscreening(oldClientID, SessionID);
-                    WirtetblMeridianStatus(oldClientID, SessionID);
-                    WirtetblSICard(oldClientID, SessionID);
-                    WirtetblSRTDiagnosis(oldClientID, SessionID);
-                    WirtetblStimulation(oldClientID, SessionID);
-                    WirtetblToothMeasurement(oldClientID, SessionID);
-                    WirtetblVegatesting(oldClientID, SessionID);
-                    WirtetblComments(oldClientID, SessionID);
+                    WritetblSession(oldClientID, SessionID);                // ClientID, SessionID
+                    WritetblDfm(oldClientID, SessionID);
+                    WritetblEnergyscreening(oldClientID, SessionID);
+                    WritetblMeridianStatus(oldClientID, SessionID);
+                    WritetblSICard(oldClientID, SessionID);
+                    WritetblSRTDiagnosis(oldClientID, SessionID);
+                    WritetblStimulation(oldClientID, SessionID);
+                    WritetblToothMeasurement(oldClientID, SessionID);
+                    WritetblVegatesting(oldClientID, SessionID);
+                    WritetblComments(oldClientID, SessionID);
                 }
                 if (bExport)
                     MessageBox.Show("Die Datei liegt auf dem Desktop unter " +
@@ -1256,30 +1254,30 @@ namespace Drasatix.DataLayer
                 // Export clientdata only if data available
                 if (oldClientID > 0)
                 {
-                    WirtetblClients(ClientID, bClientTyp);
+                    WritetblClients(ClientID, bClientTyp);
                 }
 
-                WirtetblSession(oldClientID, lSessionID);               //ClientID, lSessionID
+                WritetblSession(oldClientID, lSessionID);               //ClientID, lSessionID
                 switch (pDeviceType)
                 {
                     case Drasatix.BusinessLayer.Entities.deviceType.dtUnknown:
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGACHECKmed:
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGACHECKsport:
                     case Drasatix.BusinessLayer.Entities.deviceType.dtPrefit:
-                        WirtetblDfm(oldClientID, lSessionID);
+                        WritetblDfm(oldClientID, lSessionID);
                         break;
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGATEST:
-                        WirtetblEnergyscreening(oldClientID, lSessionID);
-                        WirtetblMeridianStatus(oldClientID, lSessionID);
-                        WirtetblSICard(oldClientID, lSessionID);
-                        WirtetblSRTDiagnosis(oldClientID, lSessionID);
-                        WirtetblStimulation(oldClientID, lSessionID);
-                        WirtetblToothMeasurement(oldClientID, lSessionID);
-                        WirtetblVegatesting(oldClientID, lSessionID);
+                        WritetblEnergyscreening(oldClientID, lSessionID);
+                        WritetblMeridianStatus(oldClientID, lSessionID);
+                        WritetblSICard(oldClientID, lSessionID);
+                        WritetblSRTDiagnosis(oldClientID, lSessionID);
+                        WritetblStimulation(oldClientID, lSessionID);
+                        WritetblToothMeasurement(oldClientID, lSessionID);
+                        WritetblVegatesting(oldClientID, lSessionID);
                         break;
 
                 }
-                WirtetblComments(oldClientID, lSessionID, pDeviceType);
+                WritetblComments(oldClientID, lSessionID, pDeviceType);
                 if (bExport)
                     MessageBox.Show("Die Datei liegt auf dem Desktop unter " +
                         "WelbevexExport\\" + strFilename, "Export",
@@ -1321,30 +1319,30 @@ namespace Drasatix.DataLayer
                 // Export clientdata only if data available
                 if (oldClientID > 0)
                 {
-                    WirtetblClients(oldClientID, bClientTyp);
+                    WritetblClients(oldClientID, bClientTyp);
                 }
 
-                WirtetblSession(oldClientID, lSessionID);               //ClientID, lSessionID
+                WritetblSession(oldClientID, lSessionID);               //ClientID, lSessionID
                 switch (pDeviceType)
                 {
                     case Drasatix.BusinessLayer.Entities.deviceType.dtUnknown:
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGACHECKmed:
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGACHECKsport:
                     case Drasatix.BusinessLayer.Entities.deviceType.dtPrefit:
-                        WirtetblDfm(oldClientID, lSessionID, iMeasurmentID);
+                        WritetblDfm(oldClientID, lSessionID, iMeasurmentID);
                         break;
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGATEST:
-                        WirtetblEnergyscreening(oldClientID, lSessionID);
-                        WirtetblMeridianStatus(oldClientID, lSessionID);
-                        WirtetblSICard(oldClientID, lSessionID);
-                        WirtetblSRTDiagnosis(oldClientID, lSessionID);
-                        WirtetblStimulation(oldClientID, lSessionID);
-                        WirtetblToothMeasurement(oldClientID, lSessionID);
-                        WirtetblVegatesting(oldClientID, lSessionID);
+                        WritetblEnergyscreening(oldClientID, lSessionID);
+                        WritetblMeridianStatus(oldClientID, lSessionID);
+                        WritetblSICard(oldClientID, lSessionID);
+                        WritetblSRTDiagnosis(oldClientID, lSessionID);
+                        WritetblStimulation(oldClientID, lSessionID);
+                        WritetblToothMeasurement(oldClientID, lSessionID);
+                        WritetblVegatesting(oldClientID, lSessionID);
                         break;
 
                 }
-                WirtetblComments(oldClientID, lSessionID, pDeviceType);
+                WritetblComments(oldClientID, lSessionID, pDeviceType);
                 if (bExport)
                     MessageBox.Show("Die Datei liegt auf dem Desktop unter " +
                         "WelbevexExport\\" + strFilename, "Export",
@@ -1386,19 +1384,19 @@ namespace Drasatix.DataLayer
                 // Export clientdata only if data available
                 if (oldClientID > 0)
                 {
-                    WirtetblClients(oldClientID, bClientTyp);
+                    WritetblClients(oldClientID, bClientTyp);
                 }
 
-                WirtetblSession(oldClientID, lSessionID);   //ClientID, lSessionID
-                WirtetblDfm(oldClientID, lSessionID);
-                WirtetblEnergyscreening(oldClientID, lSessionID);
-                WirtetblMeridianStatus(oldClientID, lSessionID);
-                WirtetblSICard(oldClientID, lSessionID);
-                WirtetblSRTDiagnosis(oldClientID, lSessionID);
-                WirtetblStimulation(oldClientID, lSessionID);
-                WirtetblToothMeasurement(oldClientID, lSessionID);
-                WirtetblVegatesting(oldClientID, lSessionID);
-                WirtetblComments(oldClientID, lSessionID);
+                WritetblSession(oldClientID, lSessionID);   //ClientID, lSessionID
+                WritetblDfm(oldClientID, lSessionID);
+                WritetblEnergyscreening(oldClientID, lSessionID);
+                WritetblMeridianStatus(oldClientID, lSessionID);
+                WritetblSICard(oldClientID, lSessionID);
+                WritetblSRTDiagnosis(oldClientID, lSessionID);
+                WritetblStimulation(oldClientID, lSessionID);
+                WritetblToothMeasurement(oldClientID, lSessionID);
+                WritetblVegatesting(oldClientID, lSessionID);
+                WritetblComments(oldClientID, lSessionID);
                 if (bShowMsg)
                 {
                     if (bExport)
@@ -1416,7 +1414,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblClients(long ClientID, bool bClientTyp)
+        private void WritetblClients(long ClientID, bool bClientTyp)
         {
             string strExport;
 
@@ -1468,7 +1466,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblSession(long ClientID, long lSessionID)
+        private void WritetblSession(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -1493,7 +1491,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblDfm(long ClientID, long lSessionID)
+        private void WritetblDfm(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -1538,8 +1536,8 @@ namespace Drasatix.DataLayer
                         SBH_TEFF2.ToString() + spliter + SBH_TEFF3.ToString() + spliter + SBH_TEFF4.ToString() + spliter + IsSimulated.ToString();
 
                     WriteToExportFile(strExport);
-                    WirtetblPrefit(ClientID, lSessionID, DfmID);
-                    WirtetblDfmDerivations(ClientID, lSessionID, DfmID);
+                    WritetblPrefit(ClientID, lSessionID, DfmID);
+                    WritetblDfmDerivations(ClientID, lSessionID, DfmID);
                 }
             }
             catch (Exception ex)
@@ -1549,7 +1547,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblDfm(long ClientID, long lSessionID, long iMeasurmentID)
+        private void WritetblDfm(long ClientID, long lSessionID, long iMeasurmentID)
         {
             string strExport;
 
@@ -1594,8 +1592,8 @@ namespace Drasatix.DataLayer
                         SBH_TEFF2.ToString() + spliter + SBH_TEFF3.ToString() + spliter + SBH_TEFF4.ToString() + spliter + IsSimulated.ToString();
 
                     WriteToExportFile(strExport);
-                    WirtetblPrefit(ClientID, lSessionID, DfmID);
-                    WirtetblDfmDerivations(ClientID, lSessionID, DfmID);
+                    WritetblPrefit(ClientID, lSessionID, DfmID);
+                    WritetblDfmDerivations(ClientID, lSessionID, DfmID);
                 }
             }
             catch (Exception ex)
@@ -1605,7 +1603,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblDfmDerivations(long ClientID, long lSessionID, long lDfmID)
+        private void WritetblDfmDerivations(long ClientID, long lSessionID, long lDfmID)
         {
             string strExport;
 
@@ -1667,7 +1665,7 @@ namespace Drasatix.DataLayer
                 WriteToLog("WirtetblDfmDerivations:" + ex.Message);
             }
         }
-        private void WirtetblPrefit(long ClientID, long lSessionID, long lDfmID)
+        private void WritetblPrefit(long ClientID, long lSessionID, long lDfmID)
         {
             string strExport;
 
@@ -1724,7 +1722,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblEnergyscreening(long ClientID, long lSessionID)
+        private void WritetblEnergyscreening(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -1772,7 +1770,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblMeridianStatus(long ClientID, long lSessionID)
+        private void WritetblMeridianStatus(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -1833,7 +1831,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblSICard(long ClientID, long lSessionID)
+        private void WritetblSICard(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -1857,7 +1855,7 @@ namespace Drasatix.DataLayer
                     strExport = "tblSICard" + spliter + ClientID.ToString() + spliter + lSessionID.ToString() +
                                 spliter + MeasDateTime.ToString() + spliter + Subtype.ToString() + spliter + IsSimulated.ToString();
                     WriteToExportFile(strExport);
-                    WirtetblSICardAmpulla(ClientID, lSessionID, SICardID);
+                    WritetblSICardAmpulla(ClientID, lSessionID, SICardID);
                 }
             }
             catch (Exception ex)
@@ -1867,7 +1865,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblSICardAmpulla(long ClientID, long lSessionID, long lSICardID)
+        private void WritetblSICardAmpulla(long ClientID, long lSessionID, long lSICardID)
         {
             string strExport;
 
@@ -1906,7 +1904,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblSRTDiagnosis(long ClientID, long lSessionID)
+        private void WritetblSRTDiagnosis(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -1964,7 +1962,7 @@ namespace Drasatix.DataLayer
             }
 
         }
-        private void WirtetblStimulation(long ClientID, long lSessionID)
+        private void WritetblStimulation(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -2003,7 +2001,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblToothMeasurement(long ClientID, long lSessionID)
+        private void WritetblToothMeasurement(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -2045,7 +2043,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblVegatesting(long ClientID, long lSessionID)
+        private void WritetblVegatesting(long ClientID, long lSessionID)
         {
             string strExport;
 
@@ -2087,7 +2085,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblComments(long ClientID, long lSessionID, Drasatix.BusinessLayer.Entities.deviceType pDeviceType, Drasatix.BusinessLayer.Entities.commentType pCommentType)
+        private void WritetblComments(long ClientID, long lSessionID, Drasatix.BusinessLayer.Entities.deviceType pDeviceType, Drasatix.BusinessLayer.Entities.commentType pCommentType)
         {
             string strExport;
 
@@ -2118,7 +2116,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblComments(long ClientID, long lSessionID, Drasatix.BusinessLayer.Entities.deviceType pDeviceType)
+        private void WritetblComments(long ClientID, long lSessionID, Drasatix.BusinessLayer.Entities.deviceType pDeviceType)
         {
             try
             {
@@ -2127,27 +2125,27 @@ namespace Drasatix.DataLayer
                 switch (pDeviceType)
                 {
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGACHECKsport:
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctVEGACHECKsport);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctVEGACHECKsport);
                         break;
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGACHECKmed:
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctVEGACHECKmed);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctVEGACHECKmed);
                         break;
                     case Drasatix.BusinessLayer.Entities.deviceType.dtPrefit:
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctPrefit);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctPrefit);
                         break;
                     case Drasatix.BusinessLayer.Entities.deviceType.dtUnknown:
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctImportedComment);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctImportedComment);
                         break;
                     case Drasatix.BusinessLayer.Entities.deviceType.dtVEGATEST:
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctEnergyscreening);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctMeridianstatus);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctSICard);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctSRTDiagnosis);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctStimulationNormal);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctStimulationPulseCurrent);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctStimulationSegmentPulse);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctToothMeasurement);
-                        WirtetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctVegatesting);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctEnergyscreening);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctMeridianstatus);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctSICard);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctSRTDiagnosis);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctStimulationNormal);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctStimulationPulseCurrent);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctStimulationSegmentPulse);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctToothMeasurement);
+                        WritetblComments(ClientID, lSessionID, pDeviceType, Drasatix.BusinessLayer.Entities.commentType.ctVegatesting);
                         break;
                 }
             }
@@ -2158,7 +2156,7 @@ namespace Drasatix.DataLayer
             }
         }
 
-        private void WirtetblComments(long ClientID, long lSessionID)
+        private void WritetblComments(long ClientID, long lSessionID)
         {
             string strExport;
 

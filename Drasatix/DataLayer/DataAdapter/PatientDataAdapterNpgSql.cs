@@ -362,17 +362,17 @@ namespace Drasatix.DataLayer.DataAdapter
                     getPatientWithSameBirthday.Parameters[3].Value = zip;
                     getPatientWithSameBirthday.Parameters[4].Value = place;
 
-                    NpgsqlCommand getPatientWithSameBirthdayLike = Commands["getAllPatientsLike"];
-                    getPatientWithSameBirthdayLike.Parameters[0].Value = fname;
-                    getPatientWithSameBirthdayLike.Parameters[1].Value = lname;
-                    getPatientWithSameBirthdayLike.Parameters[2].Value = zip;
-                    getPatientWithSameBirthdayLike.Parameters[3].Value = place;
+                    NpgsqlCommand getAllPatientsLike = Commands["getAllPatientsLike"];
+                    getAllPatientsLike.Parameters[0].Value = fname;
+                    getAllPatientsLike.Parameters[1].Value = lname;
+                    getAllPatientsLike.Parameters[2].Value = zip;
+                    getAllPatientsLike.Parameters[3].Value = place;
 
                     NpgsqlDataReader dr = null;
 
                     if (pDayOfBirth == null)
                     {
-                        dr = getPatientWithSameBirthdayLike.ExecuteReader();
+                        dr = getAllPatientsLike.ExecuteReader();
                     }
                     else
                     {

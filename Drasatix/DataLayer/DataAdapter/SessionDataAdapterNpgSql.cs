@@ -170,7 +170,7 @@ namespace Drasatix.DataLayer.DataAdapter
                 OpenConnection();
                 NpgsqlCommand insertUnassignedSession = Commands["insertUnassignedSession"];
 
-                AddtUnassignedSessionParameters(pSession, insertUnassignedSession);
+                AddUnassignedSessionParameters(pSession, insertUnassignedSession);
 
                 NpgsqlDataReader pSessionRow = insertUnassignedSession.ExecuteReader();
                 if (!pSessionRow.HasRows)
@@ -189,7 +189,7 @@ namespace Drasatix.DataLayer.DataAdapter
             }
         }
 
-        private static void AddtUnassignedSessionParameters(ISession pSession, NpgsqlCommand insertUnassignedSession)
+        private static void AddUnassignedSessionParameters(ISession pSession, NpgsqlCommand insertUnassignedSession)
         {
             AddParamOrNull(insertUnassignedSession, 0, pSession.MeasDate);
         }
