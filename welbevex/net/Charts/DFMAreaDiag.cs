@@ -228,9 +228,9 @@ namespace welbevex.net.Charts
             if (m_pTorsoImage != null)
             {
                 // subtract head
-                double fImageHeightMinusHead = 465 - m_pTorsoImage.Height;
+                double fImageHeightMinusHead = GlobalConstants.MAX_TORSO_HEIGHT - m_pTorsoImage.Height;
 
-                double fImageWidthMinusArm = 220 - m_pTorsoImage.Width;
+                double fImageWidthMinusArm = GlobalConstants.MAX_TORSO_WIDTH - m_pTorsoImage.Width;
 
                 // calculate new torso frame
                 double fNewTorsoHeight = ActualHeight - (ActualHeight / 6) - fImageHeightMinusHead;
@@ -245,15 +245,15 @@ namespace welbevex.net.Charts
 
                 double fImageHeight = (fNewTorsoHeight < fTempHeight1) ? fNewTorsoHeight : fTempHeight1;        // take height of torso frame height instead of calculated height
 
-                double fImageCenterX = (ActualWidth - fImageWidth) / 2;
+                double fImageLeft = (ActualWidth - fImageWidth) / 2;
 
-                double fImageCenterY = (ActualHeight - fImageHeight) / 2;
-                fStartY = fImageCenterY;
-                fEndY = ActualHeight - fImageCenterY;
+                double fImageTop = (ActualHeight - fImageHeight) / 2;
+                fStartY = fImageTop;
+                fEndY = ActualHeight - fImageTop;
 
                 if (fImageWidth > 0 && fImageHeight > 0)
                 {
-                    drawingContext.DrawImage(m_pTorsoImage, new Rect(new Point(fImageCenterX, fImageCenterY), new Size(fImageWidth, fImageHeight)));
+                    drawingContext.DrawImage(m_pTorsoImage, new Rect(new Point(fImageLeft, fImageTop), new Size(fImageWidth, fImageHeight)));
 
                     foreach (Area area in m_pAreas)
                     {

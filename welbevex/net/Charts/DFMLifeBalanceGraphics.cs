@@ -128,7 +128,7 @@ namespace welbevex.net.Charts
             gOrigin = new CPoint(40, 40);
             gMax = new CPoint(xmax - 40, ymax - 40);
 
-            Brush grayBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(236, 195, 145));
+            Brush backgroundBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(236, 195, 145));
             Brush greenBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(233, 244, 191));
             Brush redBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(252, 171, 176));
 
@@ -138,7 +138,7 @@ namespace welbevex.net.Charts
             Pen blackPen = new Pen(blackBrush, 1);
             Pen bluePen = new Pen(blueBrush, 2);
 
-            drawingContext.DrawRectangle(grayBrush, null, new Rect(gOrigin.x, gOrigin.y, gOrigin.DistanceX(gMax), gOrigin.DistanceY(gMax)));
+            drawingContext.DrawRectangle(backgroundBrush, null, new Rect(gOrigin.x, gOrigin.y, gOrigin.DistanceX(gMax), gOrigin.DistanceY(gMax)));
 
             drawingContext.DrawRectangle(greenBrush, null, new Rect(dynamikpos(80), belastungpos(10), distance(dynamikpos(80), reservepos(75)), distance(belastungpos(10), belastungpos(50))));
 

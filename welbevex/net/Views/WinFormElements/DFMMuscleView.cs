@@ -6,6 +6,7 @@ namespace welbevex.net.Views.WinFormElements
     using System.IO;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using Drasatix.BusinessLayer.HelperClasses;
 
     public class DFMMuscleView : System.Windows.Forms.UserControl
     {
@@ -114,11 +115,11 @@ namespace welbevex.net.Views.WinFormElements
             if ((m_pTorsoImage != null) && (m_iMuscles != null))
             {
                 // Calculate torso image size and position
-                Single fImageHeight = (Single)465 - m_pTorsoImage.Height;
-                Single fImageWidth = (Single)220 - m_pTorsoImage.Width;
-                Single fControlHeight = (Single)this.Height - 20 - fImageHeight;
+                Single fImageHeightMinusHead = GlobalConstants.MAX_TORSO_HEIGHT - m_pTorsoImage.Height;
+                Single fImageWidthMinusArm = GlobalConstants.MAX_TORSO_WIDTH - m_pTorsoImage.Width;
+                Single fControlHeight = (Single)this.Height - 20 - fImageHeightMinusHead;
                 Single fDiffImageWidth = m_pTorsoImage.Width * (fControlHeight / m_pTorsoImage.Height);
-                Single fControlWidth = (Single)this.Width - fImageWidth;
+                Single fControlWidth = (Single)this.Width - fImageWidthMinusArm;
                 Single fDiffImageHeight = m_pTorsoImage.Height * (fControlWidth / m_pTorsoImage.Width);
                 Single W = fDiffImageWidth < fControlWidth ? fDiffImageWidth : fControlWidth;
                 Single H = fControlHeight < fDiffImageHeight ? fControlHeight : fDiffImageHeight;

@@ -95,7 +95,7 @@ namespace welbevex.net.Views.WinFormElements
 
         private void Denture_MouseUp(object sender, MouseEventArgs e)
         {
-            Int16 iToothNumber1, iToothNumber2, iTemp;
+            Int16 iToothNumber1, iToothNumber2, iNewTooth1;
 
             if (e.X <= m_pDentureMeasurements.X + m_pDentureMeasurements.Width * 0.077586f ||
                 e.X >= m_pDentureMeasurements.X + 0.92241f * m_pDentureMeasurements.Width)
@@ -111,9 +111,9 @@ namespace welbevex.net.Views.WinFormElements
 
                 if (iX < 0 || iX > 15) return;
 
-                Int16 iUporLowerrJaw = e.Y < this.Height / 2f ? (Int16)0 : (Int16)1;
+                Int16 iUpperOrLowerJaw = e.Y < this.Height / 2f ? (Int16)0 : (Int16)1;
 
-                if (iUporLowerrJaw == 0)
+                if (iUpperOrLowerJaw == 0)
                 {
                     if (iX <= 7)
                     {
@@ -138,24 +138,24 @@ namespace welbevex.net.Views.WinFormElements
             }
             if (iToothNumber1 == m_iTooth1)
             {
-                iTemp = m_iTooth1;
+                iNewTooth1 = m_iTooth1;
                 iToothNumber2 = m_iTooth2;
             }
             else
             {
                 if (iToothNumber1 == m_iTooth2)
                 {
-                    iTemp = m_iTooth2;
+                    iNewTooth1 = m_iTooth2;
                     iToothNumber2 = m_iTooth1;
                 }
                 else
                 {
                     iToothNumber2 = m_iTooth1;
-                    iTemp = iToothNumber1;
+                    iNewTooth1 = iToothNumber1;
                 }
             }
 
-            m_iTooth1 = iTemp;
+            m_iTooth1 = iNewTooth1;
             m_iTooth2 = iToothNumber2;
 
             this.Refresh();

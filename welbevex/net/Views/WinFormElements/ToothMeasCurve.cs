@@ -113,8 +113,8 @@ namespace welbevex.net.Views.WinFormElements
 
                 // add some points to create polygon with gradient :
 
-                PointF pPointRightPolygon = new PointF((float)pPoints[200].X, (float)(this.Size.Height - 19));
-                PointF pPointLeftPolygon = new PointF((float)pPoints[0].X, (float)(this.Size.Height - 19));
+                PointF pPointRightPolygon = new PointF(pPoints[200].X, (float)(this.Size.Height - 19));
+                PointF pPointLeftPolygon = new PointF(pPoints[0].X, (float)(this.Size.Height - 19));
                 pPoints.Add(pPointRightPolygon);
                 pPoints.Add(pPointLeftPolygon);
 
@@ -122,20 +122,20 @@ namespace welbevex.net.Views.WinFormElements
 
                 Single[] positions = { 0.0f, 0.15f, 0.25f, 0.45f, 0.55f, 1.0f };
 
-                System.Drawing.Drawing2D.ColorBlend Ind = new System.Drawing.Drawing2D.ColorBlend();
-                Ind.Colors = colors;
-                Ind.Positions = positions;
+                System.Drawing.Drawing2D.ColorBlend blend = new System.Drawing.Drawing2D.ColorBlend();
+                blend.Colors = colors;
+                blend.Positions = positions;
 
                 System.Drawing.Drawing2D.LinearGradientBrush lgb = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, this.Size.Height - 19), new Point(0, 70), Color.White, StandardColors.colorLightGreen);
-                lgb.InterpolationColors = Ind;
+                lgb.InterpolationColors = blend;
 
                 e.Graphics.FillPolygon(lgb, pPoints.ToArray());
 
 
                 // create object for measurement and symbol-drawing
-                Pen pBlack = new Pen(StandardColors.colorGrey, 2f);
+                Pen pAxisPen = new Pen(StandardColors.colorGrey, 2f);
                 Pen pGrey = new Pen(StandardColors.colorGrey, 1f);
-                Font pTimeBrushEigth = new Font("Arial", 10);
+                Font pFontScale = new Font("Arial", 10);
                 Font pFontValue = new Font("Arial", 10, System.Drawing.FontStyle.Bold);
                 SolidBrush pGreyBrush = new SolidBrush(StandardColors.colorGrey);
                 SolidBrush pGreenBrush = new SolidBrush(StandardColors.colorVegaGreen);
@@ -144,8 +144,8 @@ namespace welbevex.net.Views.WinFormElements
                 CultureInfo culture = System.Globalization.CultureInfo.CurrentUICulture;
 
                 // Cordinates
-                e.Graphics.DrawLine(pBlack, 18, this.Size.Height - 20, this.Size.Width - 51, this.Size.Height - 20); // Horizontal
-                e.Graphics.DrawLine(pBlack, 24, this.Size.Height - 14, 24, 46); // Vertical
+                e.Graphics.DrawLine(pAxisPen, 18, this.Size.Height - 20, this.Size.Width - 51, this.Size.Height - 20); // Horizontal
+                e.Graphics.DrawLine(pAxisPen, 24, this.Size.Height - 14, 24, 46); // Vertical
 
                 // Coordinates horizontal extensions (10, 5, 2 µA)
                 e.Graphics.DrawLine(pGrey, 20, 70, this.Size.Width - 51, 70); // 10 µA
@@ -156,27 +156,27 @@ namespace welbevex.net.Views.WinFormElements
 
 
                 // Coordinates vertical extensions (.5s, 1s)
-                e.Graphics.DrawLine(pBlack, (this.Size.Width - 75f) / 2 + 24, this.Size.Height - 20f, (this.Size.Width - 75f) / 2 + 24, this.Size.Height - 14f); // 0,5s        
-                Single fLengthExt = e.Graphics.MeasureString(0.5.ToString(culture), pTimeBrushEigth).Width;
-                e.Graphics.DrawString(0.5.ToString(culture), pTimeBrushEigth, pGreyBrush, ((this.Size.Width - 75f) / 2 + 24) - fLengthExt / 2, this.Size.Height - 13);
+                e.Graphics.DrawLine(pAxisPen, (this.Size.Width - 75f) / 2 + 24, this.Size.Height - 20f, (this.Size.Width - 75f) / 2 + 24, this.Size.Height - 14f); // 0,5s        
+                Single fLengthExt = e.Graphics.MeasureString(0.5.ToString(culture), pFontScale).Width;
+                e.Graphics.DrawString(0.5.ToString(culture), pFontScale, pGreyBrush, ((this.Size.Width - 75f) / 2 + 24) - fLengthExt / 2, this.Size.Height - 13);
 
                 // Time (sec.) extension
-                e.Graphics.DrawLine(pBlack, this.Size.Width - 51f, this.Size.Height - 20, this.Size.Width - 51f, this.Size.Height - 14); // 1,0s
-                fLengthExt = e.Graphics.MeasureString("1 sec.", pTimeBrushEigth).Width;
-                e.Graphics.DrawString("1 sec.", pTimeBrushEigth, pGreyBrush, this.Size.Width - 51f - fLengthExt / 2, this.Size.Height - 13);
+                e.Graphics.DrawLine(pAxisPen, this.Size.Width - 51f, this.Size.Height - 20, this.Size.Width - 51f, this.Size.Height - 14); // 1,0s
+                fLengthExt = e.Graphics.MeasureString("1 sec.", pFontScale).Width;
+                e.Graphics.DrawString("1 sec.", pFontScale, pGreyBrush, this.Size.Width - 51f - fLengthExt / 2, this.Size.Height - 13);
 
                 // Scales
-                SizeF pSize = e.Graphics.MeasureString("10", pTimeBrushEigth);
-                e.Graphics.DrawString("10", pTimeBrushEigth, pGreenBrush, 19f - pSize.Width, 70 - pSize.Height / 2); // 10 µA
+                SizeF pSize = e.Graphics.MeasureString("10", pFontScale);
+                e.Graphics.DrawString("10", pFontScale, pGreenBrush, 19f - pSize.Width, 70 - pSize.Height / 2); // 10 µA
 
-                pSize = e.Graphics.MeasureString("5", pTimeBrushEigth);
-                e.Graphics.DrawString("5", pTimeBrushEigth, pGreenBrush, 19f - pSize.Width, f5uA - pSize.Height / 2); // 5 µA
+                pSize = e.Graphics.MeasureString("5", pFontScale);
+                e.Graphics.DrawString("5", pFontScale, pGreenBrush, 19f - pSize.Width, f5uA - pSize.Height / 2); // 5 µA
 
-                pSize = e.Graphics.MeasureString("2", pTimeBrushEigth);
-                e.Graphics.DrawString("2", pTimeBrushEigth, pGreenBrush, 19f - pSize.Width, f2uA - pSize.Height / 2); // 2 µA
+                pSize = e.Graphics.MeasureString("2", pFontScale);
+                e.Graphics.DrawString("2", pFontScale, pGreenBrush, 19f - pSize.Width, f2uA - pSize.Height / 2); // 2 µA
 
                 // Unit
-                e.Graphics.DrawString("µA", pTimeBrushEigth, pGreenBrush, 0, 45);
+                e.Graphics.DrawString("µA", pFontScale, pGreenBrush, 0, 45);
 
 
 
@@ -190,14 +190,14 @@ namespace welbevex.net.Views.WinFormElements
 
                 // Max. value - bar (grey)
                 CultureInfo pEngCultureInfo = CultureInfo.GetCultureInfo("en-GB");
-                Double fDoubleMaxCurrenct = Double.Parse(m_sMaxCurrent, NumberStyles.Number, pEngCultureInfo);
-                Double fDiffMaxCurrentPix = (this.Size.Width - 75) * fDoubleMaxCurrenct / 10;
+                Double fDoubleMaxCurrent = Double.Parse(m_sMaxCurrent, NumberStyles.Number, pEngCultureInfo);
+                Double fDiffMaxCurrentPix = (this.Size.Width - 75) * fDoubleMaxCurrent / 10;
                 e.Graphics.FillRectangle(pGreyBrush, 14.0f, 5f, (float)fDiffMaxCurrentPix, 17f);
-                e.Graphics.DrawLine(pBlack, 14, 0, 14, 27);
-                pSize = e.Graphics.MeasureString("0", pTimeBrushEigth);
-                e.Graphics.DrawString("0", pTimeBrushEigth, Brushes.Black, 14.0f - (float)pSize.Width / 2, 28f);
+                e.Graphics.DrawLine(pAxisPen, 14, 0, 14, 27);
+                pSize = e.Graphics.MeasureString("0", pFontScale);
+                e.Graphics.DrawString("0", pFontScale, Brushes.Black, 14.0f - pSize.Width / 2, 28f);
                 e.Graphics.DrawString("µA", pFontValue, Brushes.White, 18, 4);
-                SolidBrush pBrush = createColoredBrush(fDoubleMaxCurrenct);
+                SolidBrush pBrush = createColoredBrush(fDoubleMaxCurrent);
                 e.Graphics.DrawString(m_sMaxCurrent + "µA", pFontValue, pBrush, 26 + (float)fDiffMaxCurrentPix, 4);
 
                 // Current over Samples
