@@ -36,7 +36,7 @@ namespace welbevex.net {
 		private UnassignedMeasDataManager	m_pUMDManager;
 		private MeasDataManager				m_pMDManager;
 		
-		private TreeViewManager 			m_pUnassignedTreeView;	// Graphische Darstellung der Nicht Zugeordneten Messdaten / localen SQLLite
+		private TreeViewManager 			m_pUnassignedTreeView;	// Graphische Darstellung der Nicht Zugeordneten Messdaten / localen SQLite
 		
 		private TreeViewManager	 			m_pPatientTreeView;		// Grafische Darstellung der Zugeordneten Messdaten / Logisch ist nur ein Patient vorgesehen
 		
@@ -192,7 +192,7 @@ namespace welbevex.net {
 		/// </summary>
 		/// <param name="sender">der Sender</param>
 		/// <param name="pPatient">Patienten-Objekt</param>
-		void Coverview_PatientSelected(object sender, IPatient pPatient) {
+		void ClientOverview_PatientSelected(object sender, IPatient pPatient) {
 			m_pMDManager.Patient = pPatient;
 		}
 
@@ -283,11 +283,11 @@ namespace welbevex.net {
 		private void OnNewTelegram(object sender, TelegramArgs pArgs) {
 			switch (pArgs.DeviceID) {
 				case deviceType.dtVEGATEST:
-					m_lastCommActiveTime[deviceType.dtVEGATEST] = 7000 / timerSystem.Interval.Milliseconds;
+					m_lastCommActiveTime[deviceType.dtVEGATEST] = GlobalConstants.COMM_ACTIVE_NOTIFY_TIME_VT / timerSystem.Interval.Milliseconds;
 					m_bAutostartAssignAllowed[deviceType.dtVEGATEST] = true;
 					break;
 				default:
-					m_lastCommActiveTime[pArgs.DeviceID] = 30000 / timerSystem.Interval.Milliseconds;
+					m_lastCommActiveTime[pArgs.DeviceID] = GlobalConstants.COMM_ACTIVE_NOTIFY_TIME_VC / timerSystem.Interval.Milliseconds;
 					m_bAutostartAssignAllowed[pArgs.DeviceID] = true;
 					break;
 			}
@@ -342,7 +342,7 @@ namespace welbevex.net {
 					createDeviceWindow(this, pDevCol);
 				}
 				((UserControl_MessdatenListe)mUngesichert.Content).addMeasData(pCol, true);
-				m_iLastDataRecTime = 10000 / timerSystem.Interval.Milliseconds;
+				m_iLastDataRecTime = GlobalConstants.DATA_REC_NOTIFY_TIME / timerSystem.Interval.Milliseconds;
 			}
 
             timerSimplimed.IsEnabled = true;
@@ -532,7 +532,7 @@ namespace welbevex.net {
 			p.Caption = "Kundendaten";
 
 			var overview = new UserControl_ClientOverview(m_pDataLayerManager, m_lookAndFeel, false);
-			overview.PatientSelected += Coverview_PatientSelected;
+			overview.PatientSelected += ClientOverview_PatientSelected;
 
 
 			p.Content = overview;
@@ -611,13 +611,13 @@ namespace welbevex.net {
 		private void biGeraeteSuchen_ItemClick(object sender, ItemClickEventArgs e) {
 			List<SerialPort> spCollection = m_pUMDManager.getSerialPorts();
 			DXDialogWindow dlg = new DXDialogWindow();
-			Window_ComSettingsWizzard otherDlg = new Window_ComSettingsWizzard(spCollection, m_pDataLayerManager, m_lookAndFeel);
+			Window_ComSettingsWizzard dlgComSettings = new Window_ComSettingsWizzard(spCollection, m_pDataLayerManager, m_lookAndFeel);
 			m_pUMDManager.disableMeasurementEvaluation();
-			if (otherDlg.ShowDialog().Value) {
+			if (dlgComSettings.ShowDialog().Value) {
 				foreach (deviceType dt in Enum.GetValues(typeof(deviceType))) {
 					m_lastCommActiveTime[dt] = 0;
 				}
-				m_pUMDManager.updateAllPorts(otherDlg.getDevicePorts());
+				m_pUMDManager.updateAllPorts(dlgComSettings.getDevicePorts());
 			} else {
 				m_pUMDManager.enableMeasurementEvaluation();
 			}			

@@ -56,15 +56,13 @@ namespace welbevex.net.Views
 
             for (int x = 0; x < blend.Positions.Length; x++)
             {
-                GradientStop test = new GradientStop();
-                System.Windows.Media.Color c1 = new System.Windows.Media.Color();
-                c1 = System.Windows.Media.Color.FromArgb(blend.Colors[x].A, blend.Colors[x].R, blend.Colors[x].G, blend.Colors[x].B);
+                GradientStop gradientStop = new GradientStop();
 
                 
-                test.Color = c1;
-                test.Offset = (double)blend.Positions[x];
+                gradientStop.Color = System.Windows.Media.Color.FromArgb(blend.Colors[x].A, blend.Colors[x].R, blend.Colors[x].G, blend.Colors[x].B);
+                gradientStop.Offset = (double)blend.Positions[x];
 
-                fillBrush.GradientStops.Add(test);
+                fillBrush.GradientStops.Add(gradientStop);
 
                 lgb1.Fill = fillBrush;
             }

@@ -98,8 +98,7 @@ namespace welbevex.net.Views
 					DataViewBase pTableView = ClientsGrid.View as DataViewBase;
 					int iSelectedRow = ClientsGrid.GetSelectedRowHandles()[0];
 					var pCurrentPatient = (Patient)ClientsGrid.GetRow(iSelectedRow);
-					IPatient pPatient = m_pDataLayerManager.PatientDataAdapter.getPatient(pCurrentPatient.ClientID);
-					return pPatient;
+					return m_pDataLayerManager.PatientDataAdapter.getPatient(pCurrentPatient.ClientID);
 				}
 				else
 					return null;

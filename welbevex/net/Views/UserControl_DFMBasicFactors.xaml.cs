@@ -145,7 +145,7 @@ namespace welbevex.net.Views
                 if (value.Length != 7)
                     throw new ArgumentException("Es sind nur 7 Ableitungen erlaubt!");
                 for (int i_nSt = 0; i_nSt < 7; i_nSt++)
-                    i_LP1Val[i_nSt] = ((float[])value)[i_nSt];
+                    i_LP1Val[i_nSt] = value[i_nSt];
             }
         }
 
@@ -156,7 +156,7 @@ namespace welbevex.net.Views
                 if (value.Length != 7)
                     throw new ArgumentException("Es sind nur 7 Ableitungen erlaubt!");
                 for (int i_nSt = 0; i_nSt < 7; i_nSt++)
-                    i_LP2Val[i_nSt] = ((float[])value)[i_nSt];
+                    i_LP2Val[i_nSt] = value[i_nSt];
             }
         }
 
@@ -167,7 +167,7 @@ namespace welbevex.net.Views
                 if (value.Length != 7)
                     throw new ArgumentException("Es sind nur 7 Ableitungen erlaubt!");
                 for (int i_nSt = 0; i_nSt < 7; i_nSt++)
-                    i_LP1Val[i_nSt] = ((int[])value)[i_nSt];
+                    i_LP1Val[i_nSt] = value[i_nSt];
             }
         }
 
@@ -178,7 +178,7 @@ namespace welbevex.net.Views
                 if (value.Length != 7)
                     throw new ArgumentException("Es sind nur 7 Ableitungen erlaubt!");
                 for (int i_nSt = 0; i_nSt < 7; i_nSt++)
-                    i_LP2Val[i_nSt] = ((int[])value)[i_nSt];
+                    i_LP2Val[i_nSt] = value[i_nSt];
             }
         }
 

@@ -42,19 +42,19 @@ namespace welbevex.net.Views
 		public event MeasData_AddedEventHandler MeasData_Added;
 
 		// Neue Messdaten an den Baum geben (der TreeViewManager ordnet sie ein)
-		internal void addMeasData(IMeasCollection pCol, bool v)
+		internal void addMeasData(IMeasCollection pCol, bool bExpand)
 		{
 			if (MeasData_Added != null)
-				MeasData_Added(this, pCol, v);
+				MeasData_Added(this, pCol, bExpand);
 		}
 
 		private void TreeViewItem_MouseDoubleClick(object sender, MouseButtonEventArgs e)
 		{
-			TItem btn = (TItem)sender;
-			if (btn.Header != null)
-				Button1_Clicked?.Invoke(this, btn.Header.ToString(), btn.pMeasurement);
+			TItem item = (TItem)sender;
+			if (item.Header != null)
+				Button1_Clicked?.Invoke(this, item.Header.ToString(), item.pMeasurement);
 			else
-				Button1_Clicked?.Invoke(this, "Default", btn.pMeasurement);
+				Button1_Clicked?.Invoke(this, "Default", item.pMeasurement);
 		}
 	}
 }

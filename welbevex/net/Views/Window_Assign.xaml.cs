@@ -139,14 +139,14 @@ namespace welbevex.net.Views
             {
                 client_window = new DXWindow();
                 UserControl_ClientOverview cco = new UserControl_ClientOverview(m_pDataLayerManager, m_pLookAndFeel, m_bIsDemoversion);
-                cco.PatientSelected += new PatientEvent(Coverview_PatientSelected);
+                cco.PatientSelected += new PatientEvent(ClientOverview_PatientSelected);
                 client_window.Content = cco;
                 client_window.Closed += Client_window_Closed;
                 client_window.Show();
             }
         }
 
-        private void Coverview_PatientSelected(object sender, IPatient pPatient)
+        private void ClientOverview_PatientSelected(object sender, IPatient pPatient)
         {
             SetPatient = pPatient;
             client_window.Close();
@@ -164,7 +164,7 @@ namespace welbevex.net.Views
 
         private bool IsSessionDateSelected(DateTime pSessionDate)
         {
-            for (int i = 0; i < (int)listBoxMeasurements.SelectedItems.Count; i++)
+            for (int i = 0; i < listBoxMeasurements.SelectedItems.Count; i++)
             {
                 ListBoxMeasurementEntry lbme = (ListBoxMeasurementEntry)listBoxMeasurements.SelectedItems[i];
                 if (DateTimeComparer.CompareDays(lbme.SessionDate, pSessionDate) == 0)
@@ -175,7 +175,7 @@ namespace welbevex.net.Views
 
         private bool IsMeasurementSelected(MeasTypeEnum pMeasType, DateTime pMeasurementTime)
         {
-            for (int i = 0; i < (int)listBoxMeasurements.SelectedItems.Count; i++)
+            for (int i = 0; i < listBoxMeasurements.SelectedItems.Count; i++)
             {
                 ListBoxMeasurementEntry lbme = (ListBoxMeasurementEntry)listBoxMeasurements.SelectedItems[i];
                 if ((lbme.MeasType == pMeasType) && (DateTimeComparer.CompareTimes(lbme.MeasurementTime, pMeasurementTime) == 0))

@@ -12,6 +12,7 @@ namespace welbevex.net.Views
 
     using Drasatix.BusinessLayer.Entities;
     using Drasatix.BusinessLayer.MeasureDataManagement;
+    using Drasatix.BusinessLayer.HelperClasses;
     using Drasatix.BusinessLayer.HelperClasses.Types;
     using Drasatix.DataLayer.DataAdapter;  
     
@@ -118,16 +119,16 @@ namespace welbevex.net.Views
 
         private void TimerScanningTimeOut_Tick(object sender, EventArgs e)
         {
-            if (this.m_iTimeOutCounter < 3000)
+            if (this.m_iTimeOutCounter < GlobalConstants.DEVICE_SCANNING_TIME)
             {
                 this.m_iTimeOutCounter = this.m_iTimeOutCounter + this.timerScanningTimeOut.Interval.Milliseconds;
                 if (this.m_pScanningStatus == ScanningStatus.ssScanAllVTDevices)
                 {
-                    this.progressBarSearchDevices.Value = (int)((float)this.m_iTimeOutCounter * (float)50 / (float)3000);
+                    this.progressBarSearchDevices.Value = (int)(this.m_iTimeOutCounter * (float)50 / (float)GlobalConstants.DEVICE_SCANNING_TIME);
                 }
                 else
                 {
-                    this.progressBarSearchDevices.Value = ((int)((float)this.m_iTimeOutCounter * (float)50 / (float)3000) + 50);
+                    this.progressBarSearchDevices.Value = ((int)(this.m_iTimeOutCounter * (float)50 / (float)GlobalConstants.DEVICE_SCANNING_TIME) + 50);
                 }
 
             }
@@ -282,9 +283,9 @@ namespace welbevex.net.Views
         {
             int iScannersCreated = 0;
 
-            foreach (PortScanner porScanner in this.m_pPortScanners)
+            foreach (PortScanner portScanner in this.m_pPortScanners)
             {
-                bool success = porScanner.switchToVCScanning();
+                bool success = portScanner.switchToVCScanning();
                 if (success) iScannersCreated++;
             }
 
@@ -405,8 +406,7 @@ namespace welbevex.net.Views
             {
                 try
                 {
-                    ComSetting pComSetting = new ComSetting(this.m_sPortName, this.m_pDeviceID.Value, m_sDeviceName);
-                    return pComSetting;
+                    return new ComSetting(this.m_sPortName, this.m_pDeviceID.Value, m_sDeviceName);
                 }
                 catch
                 {
@@ -508,20 +508,20 @@ namespace welbevex.net.Views
                         ISession tmpSession = new Session(0, new Nullable<DateTime>(default(DateTime)));
                         ParserOptions po = new ParserOptions(tmpSession, 1, false, this.m_pDataLayerManager);
                         StringBuilder telegramPayload;
-                        TelegramParser.errorTypeEnum perr;
-                        perr = TelegramParser.VerifyChecksum(telegram, out telegramPayload);
+                        TelegramParser.errorTypeEnum eChecksumError;
+                        eChecksumError = TelegramParser.VerifyChecksum(telegram, out telegramPayload);
 
                         TelegramType eTelegramType;
-                        TelegramParser.errorTypeEnum perr2 = TelegramParser.GetTelegramType(telegramPayload.ToString(), out eTelegramType);
+                        TelegramParser.errorTypeEnum eTypeError = TelegramParser.GetTelegramType(telegramPayload.ToString(), out eTelegramType);
 
                         string answer;
-                        if ((perr == TelegramParser.errorTypeEnum.etOk) && (perr2 != TelegramParser.errorTypeEnum.etOk))
+                        if ((eChecksumError == TelegramParser.errorTypeEnum.etOk) && (eTypeError != TelegramParser.errorTypeEnum.etOk))
                         {
-                            answer = TelegramParser.GenerateAnswerString(perr2);
+                            answer = TelegramParser.GenerateAnswerString(eTypeError);
                         }
                         else
                         {
-                            answer = TelegramParser.GenerateAnswerString(perr);
+                            answer = TelegramParser.GenerateAnswerString(eChecksumError);
                         }
 
                         switch (eTelegramType)

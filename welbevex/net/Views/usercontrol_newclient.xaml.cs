@@ -61,7 +61,7 @@ namespace welbevex.net.Views
                     PhoneNumber.Text = m_pPatient.Telephone;
                     EMailAdress.Text = m_pPatient.EMail;
                     SexMale.IsChecked = m_pPatient.IsMale;
-                    SexFemale.IsChecked = !(bool)m_pPatient.IsMale;
+                    SexFemale.IsChecked = !m_pPatient.IsMale;
                     
                 }
              }

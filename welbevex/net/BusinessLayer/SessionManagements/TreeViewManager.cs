@@ -202,9 +202,8 @@ namespace welbevex.net.BusinessLayer.SessionManagements
 
             if (!bFound)
             {
-                DeviceTreeNode pNode = pDeviceNode;
-                pNode.Header = pDeviceNode.getDeviceNodeText();
-                pSessionNode.Items.Insert(iIndex, pNode);
+                pDeviceNode.Header = pDeviceNode.getDeviceNodeText();
+                pSessionNode.Items.Insert(iIndex, pDeviceNode);
             }
             else
             {
