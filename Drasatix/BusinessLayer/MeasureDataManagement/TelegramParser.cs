@@ -4712,11 +4712,6 @@ namespace Drasatix.BusinessLayer.MeasureDataManagement
             sStr = sStr + sChkSum.Substring(sChkSum.Length - 4) + "\n";
         }
 
-        private static void updateChksum(char sCur_char, ref int iChksum)
-        {
-            iChksum = (iChksum + sCur_char) & 0xFFFF;
-        }
-
 
         #endregion
 
