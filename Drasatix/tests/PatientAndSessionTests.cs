@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Drasatix.BusinessLayer.Entities;
 using Drasatix.Database.Abstractions;
+using Npgsql;
 using Xunit;
 
 namespace Drasatix.Tests
@@ -105,6 +106,12 @@ namespace Drasatix.Tests
             Assert.Equal(1, pGlobal.getActualDatabaseVersion());
             Assert.True(pGlobal.insertPassword("", "geheim"));
             Assert.True(pGlobal.isPasswordSet());
+            using (NpgsqlConnection pConnection = new NpgsqlConnection(m_pDb.ConnectionString))
+            {
+                pConnection.Open();
+                Assert.DoesNotContain("geheim", (string)new NpgsqlCommand("SELECT \"Password\" FROM \"tblGlobal\"", pConnection).ExecuteScalar());
+            }
+            Assert.False(pGlobal.isPasswordValid(""));
             Assert.False(pGlobal.insertPassword("falsch", "neu"));
             Assert.True(pGlobal.isPasswordValid("geheim"));
             Assert.True(pGlobal.insertPassword("geheim", ""));

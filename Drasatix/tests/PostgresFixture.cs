@@ -35,7 +35,7 @@ namespace Drasatix.Tests
                 pConnection.Open();
                 new NpgsqlCommand("CREATE DATABASE welbevex", pConnection).ExecuteNonQuery();
             }
-            using (NpgsqlConnection pConnection = new NpgsqlConnection("Host=" + m_sDir + ";Username=welbevex;Database=welbevex"))
+            using (NpgsqlConnection pConnection = new NpgsqlConnection(ConnectionString))
             {
                 pConnection.Open();
                 new NpgsqlCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql")), pConnection).ExecuteNonQuery();
@@ -55,6 +55,11 @@ namespace Drasatix.Tests
         }
 
         public DataLayerManager Manager { get; private set; }
+
+        public string ConnectionString
+        {
+            get { return "Host=" + m_sDir + ";Username=welbevex;Database=welbevex"; }
+        }
 
         private void Run(string sFile, string sArgs, bool bAsPostgres)
         {

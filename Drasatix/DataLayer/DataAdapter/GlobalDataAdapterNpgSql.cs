@@ -1,3 +1,5 @@
+using System;
+using System.Security.Cryptography;
 using Npgsql;
 using Drasatix.Database.Abstractions;
 
@@ -5,9 +7,14 @@ namespace Drasatix.DataLayer.DataAdapter
 {
 	/// <summary>
 	/// Passwort und Datenbankversion (Tabelle "tblGlobal", eine Zeile).
+	/// Das Passwort steht dort nur als gesalzener PBKDF2-Hash ("Salz:Hash", Base64).
 	/// </summary>
 	internal class GlobalDataAdapterNpgSql : DataAdapterNpgSql, IGlobalDataAdapter
 	{
+		private const int PASSWORD_SALT_SIZE = 16;
+		private const int PASSWORD_HASH_SIZE = 32;
+		private const int PASSWORD_ITERATIONS = 10000;
+
 		public GlobalDataAdapterNpgSql()
 		{
 			InitializeCommands();
@@ -57,7 +64,17 @@ namespace Drasatix.DataLayer.DataAdapter
 
 		public bool isPasswordValid(string sPassword)
 		{
-			return getPassword() == (sPassword ?? "");
+			string sStored = getPassword();
+			if (string.IsNullOrEmpty(sStored) || string.IsNullOrEmpty(sPassword))
+				return sStored == (sPassword ?? "");
+			byte[] pSalt = Convert.FromBase64String(sStored.Split(':')[0]);
+			return hashPassword(new Rfc2898DeriveBytes(sPassword, pSalt, PASSWORD_ITERATIONS, HashAlgorithmName.SHA256)) == sStored;
+		}
+
+		private static string hashPassword(Rfc2898DeriveBytes pDeriveBytes)
+		{
+			using (pDeriveBytes)
+				return Convert.ToBase64String(pDeriveBytes.Salt) + ":" + Convert.ToBase64String(pDeriveBytes.GetBytes(PASSWORD_HASH_SIZE));
 		}
 
 		public bool insertPassword(string sOldPassword, string sNewPassword)
@@ -66,7 +83,8 @@ namespace Drasatix.DataLayer.DataAdapter
 				return false;
 
 			NpgsqlCommand updatePassword = Commands["updatePassword"];
-			AddParamOrNull(updatePassword, 0, sNewPassword);
+			AddParamOrNull(updatePassword, 0, string.IsNullOrEmpty(sNewPassword) ? sNewPassword
+				: hashPassword(new Rfc2898DeriveBytes(sNewPassword, PASSWORD_SALT_SIZE, PASSWORD_ITERATIONS, HashAlgorithmName.SHA256)));
 			ExecNonQuery(updatePassword);
 			return true;
 		}
