@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Drasatix.BusinessLayer.Entities;
 using Drasatix.BusinessLayer.HelperClasses;
@@ -340,6 +341,8 @@ namespace Drasatix.Tests
             Adapter.insertMeasurement(NewDfm(pFirst.SessionID, MeasTypeEnum.mtVEGACHECKmed));
             Adapter.insertMeasurement(NewEnergyscreening(pSecond.SessionID));
             Adapter.insertMeasurement(NewEnergyscreening(NewSession(NewPatient("Fremd"), new DateTime(2018, 5, 2)).SessionID));
+            List<int> lProgress = new List<int>();
+            Adapter.OnProgressbarValueChanged += (pSender, iValue) => lProgress.Add(iValue);
 
             var pTree = Adapter.GetTreeMeasCollections(pPatient)
                 .Select(c => (c.Session.SessionID, c.MeasurementType, c.Device, c.Measurements.Count)).OrderBy(c => c.SessionID).ThenBy(c => c.MeasurementType);
@@ -349,6 +352,7 @@ namespace Drasatix.Tests
                 (pFirst.SessionID, MeasTypeEnum.mtVEGACHECKmed, deviceType.dtVEGACHECKmed, 1),
                 (pSecond.SessionID, MeasTypeEnum.mtEnergyScreening, deviceType.dtVEGATEST, 1)
             }, pTree);
+            Assert.Equal(new[] { 50, 100, 0 }, lProgress);
         }
 
         [Fact]

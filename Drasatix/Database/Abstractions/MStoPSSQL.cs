@@ -62,7 +62,11 @@ namespace Drasatix.Database.Abstractions
 
 
 
-        public event ProgressBarValueEvent OnProgressbarValueChanged;
+        public event ProgressBarValueEvent OnProgressbarValueChanged
+        {
+            add { _measurementDataAdapter.OnProgressbarValueChanged += value; }
+            remove { _measurementDataAdapter.OnProgressbarValueChanged -= value; }
+        }
 
 
         #endregion
