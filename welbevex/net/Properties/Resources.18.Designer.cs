@@ -16,7 +16,7 @@ namespace welbevex.net.Properties {
         }
 
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die txt_percent_test ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Prozenttest:  ähnelt.
         /// </summary>
         public static string txt_percent_test {
             get {

@@ -906,7 +906,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Augen vor Licht geschützt ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Schnittstelle kann nicht geöffnet werden. ähnelt.
         /// </summary>
         public static string s1005 {
             get {
@@ -1383,7 +1383,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Nervensystem : ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Energiescreening ähnelt.
         /// </summary>
         public static string s30000 {
             get {
@@ -1473,7 +1473,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Peripheres Nervensystem ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Energiescreening ähnelt.
         /// </summary>
         public static string s30100 {
             get {
@@ -1851,7 +1851,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Schlafstörungen: ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vegatestung ähnelt.
         /// </summary>
         public static string s34000 {
             get {
@@ -1869,7 +1869,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die l.Std. von: ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vegatestung ähnelt.
         /// </summary>
         public static string s34100 {
             get {
@@ -1878,7 +1878,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Kopfweh : ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zahntestung ähnelt.
         /// </summary>
         public static string s35000 {
             get {
@@ -1977,7 +1977,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Normaler Menstruationszyklus ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zahntestung ähnelt.
         /// </summary>
         public static string s35100 {
             get {
@@ -2112,7 +2112,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Krankheiten in Unterlagen und Hausarteil ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die SRT-Diagnose ähnelt.
         /// </summary>
         public static string s36000 {
             get {

@@ -705,7 +705,7 @@ namespace welbevex.net.Properties {
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Beim VEGA System handelt es sich um ein elektronisches &#xD;.
+        ///   Looks up a localized string similar to VEGA Vital.
         /// </summary>
         public static string txt_vega_Vital {
             get {

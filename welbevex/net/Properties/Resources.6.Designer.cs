@@ -535,7 +535,7 @@ namespace welbevex.net.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Biologischer Index.
+        ///   Looks up a localized string similar to Biologischer Index: .
         /// </summary>
         public static string txt_biological_index {
             get {
